@@ -1,0 +1,92 @@
+namespace DigitalTelevisionTurnerControl {
+    public partial class KeywordSetting : System.Windows.Forms.Form {
+        private void FromKeywordSendPortDisabledView() {
+            this.labelTab01SendPort.Enabled = false;
+            this.labelTab02SendPort.Enabled = false;
+            this.labelTab03SendPort.Enabled = false;
+            this.labelTab04SendPort.Enabled = false;
+            this.labelTab05SendPort.Enabled = false;
+            this.labelTab06SendPort.Enabled = false;
+            this.labelTab07SendPort.Enabled = false;
+            this.labelTab08SendPort.Enabled = false;
+            this.comboBoxPort01.Enabled = false;
+            this.comboBoxPort02.Enabled = false;
+            this.comboBoxPort03.Enabled = false;
+            this.comboBoxPort04.Enabled = false;
+            this.comboBoxPort05.Enabled = false;
+            this.comboBoxPort06.Enabled = false;
+            this.comboBoxPort07.Enabled = false;
+            this.comboBoxPort08.Enabled = false;
+            this.comboBoxPort09.Enabled = false;
+            this.comboBoxPort10.Enabled = false;
+            this.comboBoxPort11.Enabled = false;
+            this.comboBoxPort12.Enabled = false;
+            this.comboBoxPort13.Enabled = false;
+            this.comboBoxPort14.Enabled = false;
+            this.comboBoxPort15.Enabled = false;
+            this.comboBoxPort16.Enabled = false;
+            this.comboBoxPort17.Enabled = false;
+            this.comboBoxPort18.Enabled = false;
+            this.comboBoxPort19.Enabled = false;
+            this.comboBoxPort20.Enabled = false;
+            this.comboBoxPort21.Enabled = false;
+            this.comboBoxPort22.Enabled = false;
+            this.comboBoxPort23.Enabled = false;
+            this.comboBoxPort24.Enabled = false;
+            this.comboBoxPort25.Enabled = false;
+            this.comboBoxPort26.Enabled = false;
+            this.comboBoxPort26.Enabled = false;
+            this.comboBoxPort27.Enabled = false;
+            this.comboBoxPort28.Enabled = false;
+            this.comboBoxPort29.Enabled = false;
+            this.comboBoxPort30.Enabled = false;
+            this.comboBoxPort31.Enabled = false;
+            this.comboBoxPort32.Enabled = false;
+            this.comboBoxPort33.Enabled = false;
+            this.comboBoxPort34.Enabled = false;
+            this.comboBoxPort35.Enabled = false;
+            this.comboBoxPort36.Enabled = false;
+            this.comboBoxPort37.Enabled = false;
+            this.comboBoxPort38.Enabled = false;
+            this.comboBoxPort39.Enabled = false;
+            this.comboBoxPort40.Enabled = false;
+            this.comboBoxPort41.Enabled = false;
+            this.comboBoxPort42.Enabled = false;
+            this.comboBoxPort43.Enabled = false;
+            this.comboBoxPort44.Enabled = false;
+            this.comboBoxPort45.Enabled = false;
+            this.comboBoxPort46.Enabled = false;
+            this.comboBoxPort47.Enabled = false;
+            this.comboBoxPort48.Enabled = false;
+            this.comboBoxPort49.Enabled = false;
+            this.comboBoxPort50.Enabled = false;
+            this.comboBoxPort51.Enabled = false;
+            this.comboBoxPort52.Enabled = false;
+            this.comboBoxPort53.Enabled = false;
+            this.comboBoxPort54.Enabled = false;
+            this.comboBoxPort55.Enabled = false;
+            this.comboBoxPort56.Enabled = false;
+            this.comboBoxPort57.Enabled = false;
+            this.comboBoxPort58.Enabled = false;
+            this.comboBoxPort59.Enabled = false;
+            this.comboBoxPort60.Enabled = false;
+            this.comboBoxPort61.Enabled = false;
+            this.comboBoxPort62.Enabled = false;
+            this.comboBoxPort63.Enabled = false;
+            this.comboBoxPort64.Enabled = false;
+        }
+
+        private void FromKeywordSendPortEnabledView() {
+            this.labelPortKeyword.Enabled = false;
+            this.checkBoxRCPort1.Enabled = false;
+            this.checkBoxRCPort2.Enabled = false;
+            this.checkBoxRCPort3.Enabled = false;
+            this.checkBoxRCPort4.Enabled = false;
+            this.textBoxRCPort1.Enabled = false;
+            this.textBoxRCPort2.Enabled = false;
+            this.textBoxRCPort3.Enabled = false;
+            this.textBoxRCPort4.Enabled = false;
+            this.labelDefaultPort.Enabled = false;
+        }
+    }
+}
