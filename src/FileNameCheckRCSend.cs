@@ -21,6 +21,8 @@ namespace DigitalTelevisionTurnerControl
             // Set only when the bracket command form was found and sent. When it is set, keyword
             // mode is skipped, so a file name never triggers both forms.
             bool Send_Mode = false;  //送信モードフラグ
+            // 電源OFF監視には作成されたままの名前を渡す（大文字にするとLinuxではファイルが見つからない）
+            string CreatedFileName = FileName;
             int Channel = 0;
             // Bracket form: the name starts with RC1 to RC4 and holds the command between the
             // first "[" and the last "]". For example, "rc2[bs_101]x" gives port 2 and command
@@ -55,7 +57,7 @@ namespace DigitalTelevisionTurnerControl
                     int Start_Number;
                     int End_Number;
                     // The name is upper-cased before the brackets are searched, so the command
-                    // text and the later power-off check both see upper case. The power-off marker
+                    // text and the later checks see upper case. The power-off marker
                     // " ***電源OFF***" is not affected, because its kana and kanji have no case and
                     // "OFF" is already upper case.
                     FileName = FileName.ToUpper();
@@ -176,9 +178,9 @@ namespace DigitalTelevisionTurnerControl
             {
                 // The timer runs only for a resolved port whose tuner is not excluded, and only
                 // when the name does not already carry the power-off marker. It receives the
-                // upper-cased name when the bracket form was used.
+                // name as it was created, also when the bracket form was used.
                 FileWatchPowerOff FWPO = new FileWatchPowerOff();
-                FWPO.FileCheck(Channel, FileName);
+                FWPO.FileCheck(Channel, CreatedFileName);
             }
 
         }

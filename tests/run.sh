@@ -3,10 +3,10 @@
 # 最後に「N passed, N failed」を表示し、失敗があれば0以外で終わる
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
-dotnet build "$root/tests/DigitalTelevisionTurnerControl.Tests.csproj" -nologo -v q
+dotnet build "$root/tests/DigitalTelevisionTurnerControl.Tests.csproj" -nologo -v q -clp:ErrorsOnly
 cd "$root/tests/bin/Debug/net48"
 set +e
-timeout 1500 xvfb-run -a "$root/stubs/transceiver.sh" mono xunit.console.exe DigitalTelevisionTurnerControl.Tests.dll -noappdomain -noshadow | tee xunit.log
+timeout 1500 xvfb-run -a "$root/stubs/transceiver.sh" mono xunit.console.exe DigitalTelevisionTurnerControl.Tests.dll -noappdomain -noshadow "$@" | tee xunit.log
 status=${PIPESTATUS[0]}
 set -e
 summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" xunit.log | tail -1)
