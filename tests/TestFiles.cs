@@ -28,6 +28,9 @@ namespace DigitalTelevisionTurnerControl.Tests
             File.Delete(Log);
             Transceiver.Reset();
             Ui.TakeMessages();
+            Ui.OnOtherForm = null;
+            Ui.DialogPath = null;
+            Ui.YesNoAnswer = DialogResult.Yes;
 
             string folder = NewFolder();
             for (int i = 0; i < 4; i++)

@@ -27,6 +27,8 @@ namespace DigitalTelevisionTurnerControl.Tests
         public static string DialogPath;
         /// <summary> はい／いいえのメッセージボックスへの答え </summary>
         public static DialogResult YesNoAnswer = DialogResult.Yes;
+        /// <summary> そのほかのフォームが表示されたとき、そのフォームのスレッドで1度だけ実行すること </summary>
+        public static Action<Form> OnOtherForm;
 
         static Ui()
         {
@@ -54,6 +56,14 @@ namespace DigitalTelevisionTurnerControl.Tests
                 done.Wait();
             }
             if (error != null) error.Throw();
+        }
+
+        /// <summary> UIスレッドでフォームを作って表示する </summary>
+        public static T Open<T>(Func<T> create) where T : Form
+        {
+            T form = null;
+            Run(() => { form = create(); form.Show(); });
+            return form;
         }
 
         /// <summary> これまでに表示されたメッセージを取り出して消す </summary>
@@ -105,10 +115,23 @@ namespace DigitalTelevisionTurnerControl.Tests
                         Answer(form, () =>
                         {
                             if (path == null) { form.DialogResult = DialogResult.Cancel; return; }
-                            if (owner is FolderBrowserDialog) ((FolderBrowserDialog)owner).SelectedPath = path;
-                            else ((FileDialog)owner).FileName = path;
-                            form.DialogResult = DialogResult.OK;
+                            // 名前を入力して「開く」「保存」「OK」を押したときと同じにする
+                            if (owner is FolderBrowserDialog)
+                            {
+                                ((FolderBrowserDialog)owner).SelectedPath = path;
+                                ((Button)Get(owner, "okButton")).PerformClick();
+                            }
+                            else
+                            {
+                                ((ComboBox)Get(owner, "fileNameComboBox")).Text = path;
+                                ((Button)Get(owner, "openSaveButton")).PerformClick();
+                            }
                         });
+                    }
+                    else if (OnOtherForm != null)
+                    {
+                        Action<Form> action = OnOtherForm;
+                        Answer(form, () => action(form));
                     }
                 }
                 Answered.RemoveWhere(form => form.IsDisposed || !form.Visible);

@@ -1,0 +1,176 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DigitalTelevisionTurnerControl.Tests
+{
+    /// <summary>
+    /// リモコン設定（ジョブ10）：学習（RCReceive）、テスト送信（RCSend）、インポート／エクスポート、再読込、保存
+    /// </summary>
+    public class RemoteControlTests
+    {
+        readonly string folder = TestFiles.Reset();
+
+        [Fact]
+        public void LearnedKeyIsSavedToRemoteFile()
+        {
+            RCKeys.POWER[0] = null;
+            Transceiver.Press("0102030000ff");
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() => Ui.Click(dialog, "buttonRCPower1"));
+            Assert.Equal("0102030000ff", RCKeys_cache.POWER[0]);
+            Ui.Run(() => Ui.Click(dialog, "buttonRCSettingSAVE"));
+
+            Assert.Equal(new[] { "受信成功" }, Ui.TakeMessages());
+            Assert.True(dialog.IsDisposed);
+            Assert.Equal("0102030000ff", RCKeys.POWER[0]);
+            Assert.Contains("<POWER>0102030000ff</POWER>", File.ReadAllText(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[0])));
+            Assert.Contains("リモコン設定が保存されました", TestFiles.LogText());
+        }
+
+        [Fact]
+        public void ClosingReceiveWindowWithoutSignalKeepsOldKey()
+        {
+            Ui.OnOtherForm = form => { if (form is RCReceive) Ui.Click(form, "buttonRCLearnClose"); };
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() => Ui.Click(dialog, "buttonRCBS2"));
+
+            Assert.Equal(Transceiver.Signal(2, "BS"), RCKeys_cache.BS[1]);
+            Assert.Empty(Ui.TakeMessages());
+            Ui.Run(dialog.Close);
+        }
+
+        [Fact]
+        public void TestModeSendsKeyOnItsPort()
+        {
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.Control<RadioButton>(dialog, "radioButtonTestMode").Checked = true;
+                Ui.Click(dialog, "buttonRCBT12_4");
+                dialog.Close();
+            });
+
+            Assert.Equal(new[] { Transceiver.Line(4, "BT12") }, Transceiver.Sent());
+        }
+
+        [Fact]
+        public void TestModeDisablesUnlearnedKeysAndReportsMissingDevice()
+        {
+            RCKeys.SC[2] = null;
+            ProgramSettings.SerialPortName = "/dev/ttyUSB9";
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.Control<RadioButton>(dialog, "radioButtonTestMode").Checked = true;
+                Assert.False(Ui.Control<Button>(dialog, "buttonRCSideCut3").Enabled);
+                Assert.True(Ui.Control<Button>(dialog, "buttonRCSideCut4").Enabled);
+                Ui.Click(dialog, "buttonRCGD1");
+                dialog.Close();
+            });
+
+            Assert.Equal(new[] { "デバイスが見つかりません" }, Ui.TakeMessages());
+        }
+
+        [Fact]
+        public void ExportedRemoteIsImportedBack()
+        {
+            string file = Path.Combine(folder, "リモコン.xml");
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.DialogPath = file;
+                Ui.Click(dialog, "buttonRCExport3");
+                RCKeys_cache.Name[1] = null;
+                RCKeys_cache.CS[1] = null;
+                RCKeys_cache.RC_Send_Offset[1] = 0;
+                Ui.DialogPath = file;
+                Ui.Click(dialog, "buttonRCImport2");
+            });
+
+            Assert.Equal("チューナー3", Ui.Control<TextBox>(dialog, "textBoxRCName2").Text);
+            Assert.Equal(Transceiver.Signal(3, "CS"), RCKeys_cache.CS[1]);
+            Ui.Run(dialog.Close);
+        }
+
+        [Fact]
+        public void ImportOfUnreadableFileIsRefused()
+        {
+            string file = Path.Combine(folder, "壊れた.xml");
+            File.WriteAllText(file, "<RCKey_Format><Name>");
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.DialogPath = file;
+                Ui.Click(dialog, "buttonRCImport1");
+                dialog.Close();
+            });
+
+            Assert.Equal(new[] { "ファイルが開けませんでした" }, Ui.TakeMessages());
+            Assert.Equal("チューナー1", RCKeys_cache.Name[0]);
+        }
+
+        [Fact]
+        public void ReloadReadsTheFourSavedFiles()
+        {
+            TestFiles.Save();
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                RCKeys_cache.Name[3] = "変更";
+                RCKeys_cache.BT05[3] = null;
+                Ui.Click(dialog, "buttonRCRELOAD");
+            });
+
+            Assert.Equal(new[] { "リモコン設定を再読込しますか？" }, Ui.TakeMessages());
+            Assert.Equal("チューナー4", Ui.Control<TextBox>(dialog, "textBoxRCName4").Text);
+            Assert.Equal(Transceiver.Signal(4, "BT05"), RCKeys_cache.BT05[3]);
+            Ui.Run(dialog.Close);
+        }
+
+        [Theory]
+        [InlineData("textBoxRC_Send_Offset1", "abc", "RC1のリモコン信号送信間隔オフセットに数値を入力してください")]
+        [InlineData("textBoxRC_POWER_Send_Offset3", "", "RC3の\"POWER\"送信間隔オフセットに数値を入力してください")]
+        [InlineData("textBoxRC_Send_Offset2", "-1", "RC2のリモコン信号送信間隔オフセットに0以上の数値を入力してください")]
+        [InlineData("textBoxRC_GDBSCS_Send_Offset4", "-5", "RC4の\"GD\",\"BS\",\"CS\"送信間隔オフセットに数値を入力してください")]
+        public void OffsetsThatAreNotNumbersOrBelowZeroAreRefused(string box, string text, string message)
+        {
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.Control<TextBox>(dialog, box).Text = text;
+                Ui.Click(dialog, "buttonRCSettingSAVE");
+            });
+
+            Assert.Equal(new[] { message }, Ui.TakeMessages());
+            Assert.False(dialog.IsDisposed);
+            Assert.False(File.Exists(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[0])));
+            Ui.Run(dialog.Close);
+        }
+
+        [Fact]
+        public void OffsetsAndNamesAreSaved()
+        {
+            RCSetting dialog = Ui.Open(() => new RCSetting());
+
+            Ui.Run(() =>
+            {
+                Ui.Control<TextBox>(dialog, "textBoxRCName2").Text = "居間";
+                Ui.Control<TextBox>(dialog, "textBoxRC_POWER_Send_Offset2").Text = "1500";
+                Ui.Click(dialog, "buttonRCSettingSAVE");
+            });
+
+            Assert.Equal("居間", RCKeys.Name[1]);
+            Assert.Equal(1500, RCKeys.RC_POWER_Send_Offset[1]);
+            Assert.Contains("<RC_POWER_Send_Offset>1500</RC_POWER_Send_Offset>", File.ReadAllText(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[1])));
+        }
+    }
+}
