@@ -167,7 +167,7 @@ namespace DigitalTelevisionTurnerControl.Tests
         /// <summary> 非公開のメソッドを呼ぶ </summary>
         public static object Call(object target, string name, params object[] args)
         {
-            return Invoke(target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public), target, args);
+            return Invoke(target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public), target, args);
         }
 
         /// <summary> クリックしたときと同じように、ボタンやメニューのClickイベントを起こす（チェックボックスは切り替わる） </summary>
