@@ -150,7 +150,6 @@ namespace DigitalTelevisionTurnerControl.Tests
             RCSendQueueing.SendCommandQueue.Enqueue("RC1[BS] ***監視フォルダ1***");
             Thread.Sleep(500);
             Assert.Empty(Transceiver.Sent());
-            RCSendQueueing.SendCommandQueue.TryDequeue(out string unused);
         }
     }
 }

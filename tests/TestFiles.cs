@@ -22,6 +22,10 @@ namespace DigitalTelevisionTurnerControl.Tests
         /// </summary>
         public static string Reset()
         {
+            // 前のテストが送信キューに残したものは送らない
+            string queued;
+            while (RCSendQueueing.SendCommandQueue.TryDequeue(out queued)) { }
+            Ui.WaitFor(() => !RCUsedCheck.Used);
             File.Delete(Settings);
             File.Delete(KeywordSettings);
             foreach (string name in RemoteFiles) File.Delete(Path.Combine(Folder, name));
