@@ -25,7 +25,7 @@ namespace DigitalTelevisionTurnerControl
             this.labelSerialPortSetting.AutoSize = true;
             this.labelSerialPortSetting.Location = new System.Drawing.Point(12, 9);
             this.labelSerialPortSetting.Name = "labelSerialPortSetting";
-            this.labelSerialPortSetting.Size = new System.Drawing.Size(236, 12);
+            this.labelSerialPortSetting.Size = new System.Drawing.Size(323, 12);
             this.labelSerialPortSetting.TabIndex = 0;
             this.labelSerialPortSetting.Text = "赤外線リモコン送受信機のシリアルポートを選択してください";
             // 
@@ -39,7 +39,7 @@ namespace DigitalTelevisionTurnerControl
             // 
             // buttonSerialPortSettingSave
             // 
-            this.buttonSerialPortSettingSave.Location = new System.Drawing.Point(182, 33);
+            this.buttonSerialPortSettingSave.Location = new System.Drawing.Point(262, 33);
             this.buttonSerialPortSettingSave.Name = "buttonSerialPortSettingSave";
             this.buttonSerialPortSettingSave.Size = new System.Drawing.Size(75, 23);
             this.buttonSerialPortSettingSave.TabIndex = 2;
@@ -51,7 +51,7 @@ namespace DigitalTelevisionTurnerControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(272, 68);
+            this.ClientSize = new System.Drawing.Size(350, 68);
             this.Controls.Add(this.buttonSerialPortSettingSave);
             this.Controls.Add(this.comboBoxSerialPort);
             this.Controls.Add(this.labelSerialPortSetting);
