@@ -17,7 +17,6 @@ namespace DigitalTelevisionTurnerControl
         {
             this.labelProductName = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
-            this.labelCopyright = new System.Windows.Forms.Label();
             this.okButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -39,22 +38,13 @@ namespace DigitalTelevisionTurnerControl
             this.labelVersion.TabIndex = 1;
             this.labelVersion.Text = "バージョン";
             // 
-            // labelCopyright
-            // 
-            this.labelCopyright.AutoSize = true;
-            this.labelCopyright.Location = new System.Drawing.Point(12, 60);
-            this.labelCopyright.Name = "labelCopyright";
-            this.labelCopyright.Size = new System.Drawing.Size(53, 12);
-            this.labelCopyright.TabIndex = 2;
-            this.labelCopyright.Text = "著作権";
-            // 
             // okButton
             // 
             this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.okButton.Location = new System.Drawing.Point(197, 84);
+            this.okButton.Location = new System.Drawing.Point(197, 60);
             this.okButton.Name = "okButton";
             this.okButton.Size = new System.Drawing.Size(75, 23);
-            this.okButton.TabIndex = 3;
+            this.okButton.TabIndex = 2;
             this.okButton.Text = "OK";
             this.okButton.UseVisualStyleBackColor = true;
             // 
@@ -63,9 +53,8 @@ namespace DigitalTelevisionTurnerControl
             this.AcceptButton = this.okButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(284, 119);
+            this.ClientSize = new System.Drawing.Size(284, 95);
             this.Controls.Add(this.okButton);
-            this.Controls.Add(this.labelCopyright);
             this.Controls.Add(this.labelVersion);
             this.Controls.Add(this.labelProductName);
             this.Name = "AboutBox";
@@ -76,7 +65,6 @@ namespace DigitalTelevisionTurnerControl
 
         private System.Windows.Forms.Label labelProductName;
         private System.Windows.Forms.Label labelVersion;
-        private System.Windows.Forms.Label labelCopyright;
         private System.Windows.Forms.Button okButton;
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DigitalTelevisionTurnerControl
 {
     /// <summary>
-    /// バージョン情報ダイアログ（アセンブリ属性から製品名、バージョン、著作権を表示する）
+    /// バージョン情報ダイアログ（アセンブリ属性から製品名とバージョンを表示する）
     /// </summary>
     public partial class AboutBox : Form
     {
@@ -18,12 +18,10 @@ namespace DigitalTelevisionTurnerControl
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             AssemblyProductAttribute product = (AssemblyProductAttribute)assembly.GetCustomAttribute(typeof(AssemblyProductAttribute));
-            AssemblyCopyrightAttribute copyright = (AssemblyCopyrightAttribute)assembly.GetCustomAttribute(typeof(AssemblyCopyrightAttribute));
 
             this.Text = product.Product + "について";
             this.labelProductName.Text = product.Product;
             this.labelVersion.Text = "バージョン " + assembly.GetName().Version.ToString();
-            this.labelCopyright.Text = copyright == null ? null : copyright.Copyright;
         }
     }
 }

@@ -26,8 +26,9 @@ namespace DigitalTelevisionTurnerControl
             int Channel = 0;
             // Bracket form: the name starts with RC1 to RC4 and holds the command between the
             // first "[" and the last "]". For example, "rc2[bs_101]x" gives port 2 and command
-            // "BS_101".
-            if(ProgramSettings.OriginalCommandMode)//従来のコマンド形式の場合
+            // "BS_101". The program's own power-off entry carries " ***電源OFF***" and is read in
+            // this form even while bracket commands in created names are ignored.
+            if(ProgramSettings.OriginalCommandMode || FileName.Contains(" ***電源OFF***"))//従来のコマンド形式の場合
             {
 
                 //ファイル名からポートを断定

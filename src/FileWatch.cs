@@ -338,14 +338,12 @@ namespace DigitalTelevisionTurnerControl
             // フォルダ新規作成監視が有効
             if (ProgramSettings.ObservationCreateNewFolder[0])
             {
-                // The path is joined without a separator, so the log shows no backslash unless the
-                // configured path ends in one.
-                logWrite.write("フォルダ\"" + ProgramSettings.ObservationFolderPATH[0] + e.Name + "\"が作成されました");
+                logWrite.write("フォルダ\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[0], e.Name) + "\"が作成されました");
             }
             // フォルダ新規作成監視が無効
             else
             {
-                logWrite.write("ファイル\"" + ProgramSettings.ObservationFolderPATH[0] + e.Name + "\"が作成されました");
+                logWrite.write("ファイル\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[0], e.Name) + "\"が作成されました");
             }
 
             logWrite.write("キューに\"" + e.Name + " ***" + "監視フォルダ" + "1***\"を追加");
@@ -375,12 +373,12 @@ namespace DigitalTelevisionTurnerControl
             // フォルダ新規作成監視が有効
             if (ProgramSettings.ObservationCreateNewFolder[1])
             {
-                logWrite.write("フォルダ\"" + ProgramSettings.ObservationFolderPATH[1] + e.Name + "\"が作成されました");
+                logWrite.write("フォルダ\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[1], e.Name) + "\"が作成されました");
             }
             // フォルダ新規作成監視が無効
             else
             {
-                logWrite.write("ファイル\"" + ProgramSettings.ObservationFolderPATH[1] + e.Name + "\"が作成されました");
+                logWrite.write("ファイル\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[1], e.Name) + "\"が作成されました");
             }
 
             logWrite.write("キューに\"" + e.Name + " ***" + "監視フォルダ" + "2***\"を追加");
@@ -409,12 +407,12 @@ namespace DigitalTelevisionTurnerControl
             // フォルダ新規作成監視が有効
             if (ProgramSettings.ObservationCreateNewFolder[2])
             {
-                logWrite.write("フォルダ\"" + ProgramSettings.ObservationFolderPATH[2] + e.Name + "\"が作成されました");
+                logWrite.write("フォルダ\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[2], e.Name) + "\"が作成されました");
             }
             // フォルダ新規作成監視が無効
             else
             {
-                logWrite.write("ファイル\"" + ProgramSettings.ObservationFolderPATH[2] + e.Name + "\"が作成されました");
+                logWrite.write("ファイル\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[2], e.Name) + "\"が作成されました");
             }
 
             logWrite.write("キューに\"" + e.Name + " ***" + "監視フォルダ" + "3***\"を追加");
@@ -443,12 +441,12 @@ namespace DigitalTelevisionTurnerControl
             // フォルダ新規作成監視が有効
             if (ProgramSettings.ObservationCreateNewFolder[3])
             {
-                logWrite.write("フォルダ\"" + ProgramSettings.ObservationFolderPATH[3] + e.Name + "\"が作成されました");
+                logWrite.write("フォルダ\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[3], e.Name) + "\"が作成されました");
             }
             // フォルダ新規作成監視が無効
             else
             {
-                logWrite.write("ファイル\"" + ProgramSettings.ObservationFolderPATH[3] + e.Name + "\"が作成されました");
+                logWrite.write("ファイル\"" + Path.Combine(ProgramSettings.ObservationFolderPATH[3], e.Name) + "\"が作成されました");
             }
 
             logWrite.write("キューに\"" + e.Name + " ***" + "監視フォルダ" + "4***\"を追加");

@@ -60,9 +60,11 @@ namespace DigitalTelevisionTurnerControl {
 			}
 
 			// The box is the inverse of the setting: it is checked when OriginalCommandMode is
-			// false. When the mode is true the box keeps its designer state.
+			// false, and then keyword mode stays locked on, as a click on the box does. When the
+			// mode is true the box keeps its designer state.
 			if(!ProgramSettings.OriginalCommandMode) {
 				checkBoxDisableOriginalCommandMode.Checked = true;
+				checkBoxEnableKeywordMode.Enabled = false;
 			}
 
 			// The reset view runs first so that the enabled or disabled view is applied on top of

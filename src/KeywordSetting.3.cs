@@ -450,8 +450,9 @@ namespace DigitalTelevisionTurnerControl
 
             for (int k = 0; k < 64; k++)
             {
-                // Every filled row needs a send port, and combo box index 0 counts as none.
-                if (Keywords_cache.Command[k] != "" && Keywords_cache.Keyword[k] != "" && Keywords_cache.FromKeywordSendPort[k] == 0)
+                // While each keyword picks its own port, every filled row needs a send port, and
+                // combo box index 0 counts as none. Otherwise the row's port is never read.
+                if (Keywords_cache.FromKeywordSendPortEnable && Keywords_cache.Command[k] != "" && Keywords_cache.Keyword[k] != "" && Keywords_cache.FromKeywordSendPort[k] == 0)
                 {
                     MessageBox.Show("送信ポート" + Convert.ToString(k + 1) + "を指定してください");
                     return;

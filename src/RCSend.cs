@@ -53,16 +53,9 @@ namespace DigitalTelevisionTurnerControl
 
             //16進数の文字列を240バイトの信号に戻す（残りは0）
             byte[] data = new byte[240];
-            try
+            for (int i = 0; i < data.Length && i * 2 + 1 < signal.Length; i++)
             {
-                for (int i = 0; i < data.Length && i * 2 + 1 < signal.Length; i++)
-                {
-                    data[i] = Convert.ToByte(signal.Substring(i * 2, 2), 16);
-                }
-            }
-            catch (FormatException)
-            {
-                return "リモコン信号が異常です";
+                data[i] = Convert.ToByte(signal.Substring(i * 2, 2), 16);
             }
 
             lock (SendLock)

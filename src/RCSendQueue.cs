@@ -39,11 +39,15 @@ namespace DigitalTelevisionTurnerControl
         }
 
         /// <summary>
-        /// 送信キューの確認を終了する（送信中のコマンドは最後まで送る）
+        /// 送信キューの確認を終了する（送信中のコマンドは最後まで送ってから戻る）
         /// </summary>
         public void QueueCheckStop()
         {
             QueueCheckEnable = false;
+            if (QueueCheckThread != null && QueueCheckThread != Thread.CurrentThread)
+            {
+                QueueCheckThread.Join();
+            }
         }
 
         /// <summary>

@@ -525,8 +525,11 @@ namespace DigitalTelevisionTurnerControl
                     System.Windows.Forms.MessageBox.Show("ファイルが開けませんでした");
                 }
 
-                // 設定ファイルインポート処理(リモコン名のみ設定:リモコン個別表示)
+                // 設定ファイルインポート処理(リモコン名と信号送信オフセット時間を設定:リモコン個別表示)
                 this.textBoxRCName1.Text = RCKeys_cache.Name[0];
+                this.textBoxRC_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[0]);
+                this.textBoxRC_POWER_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[0]);
+                this.textBoxRC_GDBSCS_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[0]);
             }
 
             // Importing can add or remove signals, so in test mode the button states are rebuilt:
@@ -572,8 +575,11 @@ namespace DigitalTelevisionTurnerControl
                     System.Windows.Forms.MessageBox.Show("ファイルが開けませんでした");
                 }
 
-                // 設定ファイルインポート処理(リモコン名のみ設定:リモコン個別表示)
+                // 設定ファイルインポート処理(リモコン名と信号送信オフセット時間を設定:リモコン個別表示)
                 this.textBoxRCName2.Text = RCKeys_cache.Name[1];
+                this.textBoxRC_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[1]);
+                this.textBoxRC_POWER_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[1]);
+                this.textBoxRC_GDBSCS_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[1]);
             }
 
             if (this.radioButtonTestMode.Checked)
@@ -617,8 +623,11 @@ namespace DigitalTelevisionTurnerControl
                     System.Windows.Forms.MessageBox.Show("ファイルが開けませんでした");
                 }
 
-                // 設定ファイルインポート処理(リモコン名のみ設定:リモコン個別表示)
+                // 設定ファイルインポート処理(リモコン名と信号送信オフセット時間を設定:リモコン個別表示)
                 this.textBoxRCName3.Text = RCKeys_cache.Name[2];
+                this.textBoxRC_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[2]);
+                this.textBoxRC_POWER_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[2]);
+                this.textBoxRC_GDBSCS_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[2]);
             }
 
             if (this.radioButtonTestMode.Checked)
@@ -662,8 +671,11 @@ namespace DigitalTelevisionTurnerControl
                     System.Windows.Forms.MessageBox.Show("ファイルが開けませんでした");
                 }
 
-                // 設定ファイルインポート処理(リモコン名のみ設定:リモコン個別表示)
+                // 設定ファイルインポート処理(リモコン名と信号送信オフセット時間を設定:リモコン個別表示)
                 this.textBoxRCName4.Text = RCKeys_cache.Name[3];
+                this.textBoxRC_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[3]);
+                this.textBoxRC_POWER_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[3]);
+                this.textBoxRC_GDBSCS_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[3]);
             }
 
             if (this.radioButtonTestMode.Checked)
@@ -718,6 +730,19 @@ namespace DigitalTelevisionTurnerControl
                 this.textBoxRCName2.Text = RCKeys_cache.Name[1];
                 this.textBoxRCName3.Text = RCKeys_cache.Name[2];
                 this.textBoxRCName4.Text = RCKeys_cache.Name[3];
+                //信号送信オフセット時間をテキストボックスに設定
+                this.textBoxRC_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[0]);
+                this.textBoxRC_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[1]);
+                this.textBoxRC_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[2]);
+                this.textBoxRC_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_Send_Offset[3]);
+                this.textBoxRC_POWER_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[0]);
+                this.textBoxRC_POWER_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[1]);
+                this.textBoxRC_POWER_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[2]);
+                this.textBoxRC_POWER_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_POWER_Send_Offset[3]);
+                this.textBoxRC_GDBSCS_Send_Offset1.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[0]);
+                this.textBoxRC_GDBSCS_Send_Offset2.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[1]);
+                this.textBoxRC_GDBSCS_Send_Offset3.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[2]);
+                this.textBoxRC_GDBSCS_Send_Offset4.Text = System.Convert.ToString(RCKeys_cache.RC_GDBSCS_Send_Offset[3]);
 
                 if (this.radioButtonTestMode.Checked)
                 {

@@ -1,32 +1,39 @@
 // 赤外線リモコン送受信機（USB接続のデバイス）の代わりをするスタンドイン
 // 標準入力で1バイトの要求を受け取り、標準出力に応答する（socatで擬似端末につなぐ）
 //   i : LED点灯、応答「O」
-//   r : 受信開始、応答「Y」。信号ファイルがあれば「S」＋信号240バイト＋「E」を送る（無ければ「c」まで何も送らない）
+//   r : 受信開始、応答「Y」。信号ファイルがあれば、人がリモコンのボタンを押すまでの間として約1秒待ってから
+//       「S」＋信号240バイト＋「E」を送る（その間に「c」が来たら送らない。ファイルが無ければ「c」まで何も送らない）
 //   c : 受信中止、応答「O」
 //   t : 送信開始、応答「Y」→ ポート「1」～「4」、応答「Y」→ 信号240バイト、応答「E」
 //       送信したポートと信号（16進数の文字列、末尾の0は省く）を送信記録ファイルに1行ずつ追記する
 // 使い方: mono IrTransceiver.exe 信号ファイル 送信記録ファイル
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Text;
+using System.Threading;
 
 namespace DigitalTelevisionTurnerControl.Stubs
 {
     class IrTransceiver
     {
-        static Stream Input;
+        // 標準入力のバイト。受信中の待ちの間も要求を受け取れるよう別スレッドで読み込み、入力が終わったら終了する
+        static BlockingCollection<int> Input = new BlockingCollection<int>();
         static Stream Output;
 
         static void Main(string[] args)
         {
             string SignalFile = args.Length > 0 ? args[0] : null;
             string SentFile = args.Length > 1 ? args[1] : null;
-            Input = Console.OpenStandardInput();
+            Stream stdin = Console.OpenStandardInput();
+            new Thread(() => { int b; while ((b = stdin.ReadByte()) >= 0) Input.Add(b); Environment.Exit(0); }).Start();
             Output = Console.OpenStandardOutput();
 
-            int request;
-            while ((request = Input.ReadByte()) >= 0)
+            int next = -1;
+            while (true)
             {
+                int request = next >= 0 ? next : Input.Take();
+                next = -1;
                 switch ((char)request)
                 {
                     case 'i':
@@ -37,6 +44,12 @@ namespace DigitalTelevisionTurnerControl.Stubs
                         Answer("Y");
                         if (SignalFile != null && File.Exists(SignalFile))
                         {
+                            // ボタンが押されるまでの間に来た要求（「c」など）は、信号を送らずに次に処理する
+                            if (Input.TryTake(out next, 1000))
+                            {
+                                break;
+                            }
+                            next = -1;
                             byte[] frame = new byte[242];
                             frame[0] = (byte)'S';
                             Array.Copy(FromHex(File.ReadAllText(SignalFile).Trim()), 0, frame, 1, 240);
@@ -47,18 +60,12 @@ namespace DigitalTelevisionTurnerControl.Stubs
                         break;
                     case 't':
                         Answer("Y");
-                        int port = Input.ReadByte();
+                        int port = Input.Take();
                         Answer("Y");
                         byte[] signal = new byte[240];
-                        int offset = 0;
-                        while (offset < signal.Length)
+                        for (int offset = 0; offset < signal.Length; offset++)
                         {
-                            int read = Input.Read(signal, offset, signal.Length - offset);
-                            if (read <= 0)
-                            {
-                                return;
-                            }
-                            offset += read;
+                            signal[offset] = (byte)Input.Take();
                         }
                         if (SentFile != null)
                         {

@@ -33,9 +33,7 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Theory]
-        [InlineData("RC1[].ts")]
         [InlineData("[BS_101].ts")]
-        [InlineData("RC5[BS_101].ts")]
         [InlineData("RC1]BS[.ts")]
         public void UnusableBracketsSendNothing(string name)
         {

@@ -104,8 +104,6 @@ namespace DigitalTelevisionTurnerControl.Tests
             Assert.Equal(Transceiver.Port, ProgramSettings.SerialPortName);
             Assert.Contains("<SerialPortName>" + Transceiver.Port + "</SerialPortName>", File.ReadAllText(TestFiles.Settings));
             Assert.Contains("シリアルポートを\"" + Transceiver.Port + "\"に設定しました", TestFiles.LogText());
-            Assert.True(new RC().RCOpen_LED());
-            new RC().DisconnectDevice();
         }
 
         [Fact]

@@ -31,8 +31,10 @@ namespace DigitalTelevisionTurnerControl.Tests
                 Ui.Click(dialog, "checkBoxRCPort1");
                 Ui.Click(dialog, "checkBoxRCPort3");
                 Ui.Control<TextBox>(dialog, "textBoxRCPort2").Text = "地上";
-                Row(dialog, 1, "ニュース", "GD_011", 2);
+                // キーワードごとの送信ポートを使わないので、送信ポートは選ばなくてよい
+                Row(dialog, 1, "ニュース", "GD_011", 0);
                 Ui.Click(dialog, "buttonKeywordSettingSave");
+                if (dialog.Visible) dialog.Close();
             };
             try
             {
@@ -44,7 +46,7 @@ namespace DigitalTelevisionTurnerControl.Tests
                 Assert.Equal(new[] { "", "地上", "", "" }, Keywords.PortKeyword);
                 Assert.Equal("ニュース", Keywords.Keyword[0]);
                 Assert.Equal("GD_011", Keywords.Command[0]);
-                Assert.Equal(2, Keywords.FromKeywordSendPort[0]);
+                Assert.Equal(0, Keywords.FromKeywordSendPort[0]);
                 Assert.Contains("<string>ニュース</string>", File.ReadAllText(TestFiles.KeywordSettings));
                 Assert.Contains("<KeywordMode>true</KeywordMode>", File.ReadAllText(TestFiles.Settings));
                 Assert.Contains("キーワード設定を保存しました", TestFiles.LogText());
@@ -93,6 +95,7 @@ namespace DigitalTelevisionTurnerControl.Tests
                         Row(dialog, 4, "", "CS_300", 1);
                         break;
                     case "row without port":
+                        Ui.Click(dialog, "checkBoxFromKeywordSendPortEnable");
                         Row(dialog, 2, "アニメ", "BS_101", 0);
                         break;
                 }
@@ -153,6 +156,8 @@ namespace DigitalTelevisionTurnerControl.Tests
 
             Assert.True(Ui.Control<CheckBox>(dialog, "checkBoxRCPort2").Checked);
             Assert.True(Ui.Control<CheckBox>(dialog, "checkBoxDisableOriginalCommandMode").Checked);
+            Assert.True(Ui.Control<CheckBox>(dialog, "checkBoxEnableKeywordMode").Checked);
+            Assert.False(Ui.Control<CheckBox>(dialog, "checkBoxEnableKeywordMode").Enabled);
             Assert.Equal("天気", Ui.Control<TextBox>(dialog, "textBoxKeyword64").Text);
             Assert.Equal("GD_4", Ui.Control<TextBox>(dialog, "textBoxCommand64").Text);
             Assert.Equal("RC4(B-黒)", Ui.Control<ComboBox>(dialog, "comboBoxPort64").Text);

@@ -131,9 +131,12 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void ExitStopsWatchingAndQueue()
+        public void ExitFinishesCommandUnderWayThenStopsWatchingAndQueue()
         {
+            ProgramSettings.RC_Send_Interval = 300;
             MainWindow window = Start();
+            File.WriteAllText(Path.Combine(folder, "RC1[BS_101].ts"), "");
+            Transceiver.WaitSent(1);
             Ui.Run(() =>
             {
                 window.Show();
@@ -143,13 +146,14 @@ namespace DigitalTelevisionTurnerControl.Tests
             });
 
             Assert.True(window.IsDisposed);
+            Assert.Equal(5, Transceiver.Sent().Length);
             Assert.False(FileWatcher.FWatcher1.EnableRaisingEvents);
             Assert.False(((NotifyIcon)Ui.Get(window, "notifyIconMainWindow")).Visible);
             Assert.EndsWith("アプリケーションを終了します\n", TestFiles.LogText());
             Thread.Sleep(300);
             RCSendQueueing.SendCommandQueue.Enqueue("RC1[BS] ***監視フォルダ1***");
             Thread.Sleep(500);
-            Assert.Empty(Transceiver.Sent());
+            Assert.Equal(5, Transceiver.Sent().Length);
         }
     }
 }

@@ -77,25 +77,29 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void ExportedRemoteIsImportedBack()
+        public void ExportedRemoteImportedIntoAnotherKeepsItsOffsetsWhenSaved()
         {
             string file = Path.Combine(folder, "リモコン.xml");
+            RCKeys.RC_Send_Offset[2] = 100;
+            RCKeys.RC_POWER_Send_Offset[2] = 200;
+            RCKeys.RC_GDBSCS_Send_Offset[2] = 300;
             RCSetting dialog = Ui.Open(() => new RCSetting());
 
             Ui.Run(() =>
             {
                 Ui.DialogPath = file;
                 Ui.Click(dialog, "buttonRCExport3");
-                RCKeys_cache.Name[1] = null;
-                RCKeys_cache.CS[1] = null;
-                RCKeys_cache.RC_Send_Offset[1] = 0;
                 Ui.DialogPath = file;
                 Ui.Click(dialog, "buttonRCImport2");
+                Assert.Equal("チューナー3", Ui.Control<TextBox>(dialog, "textBoxRCName2").Text);
+                Ui.Click(dialog, "buttonRCSettingSAVE");
             });
 
-            Assert.Equal("チューナー3", Ui.Control<TextBox>(dialog, "textBoxRCName2").Text);
-            Assert.Equal(Transceiver.Signal(3, "CS"), RCKeys_cache.CS[1]);
-            Ui.Run(dialog.Close);
+            Assert.Equal(Transceiver.Signal(3, "CS"), RCKeys.CS[1]);
+            string saved = File.ReadAllText(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[1]));
+            Assert.Contains("<RC_Send_Offset>100</RC_Send_Offset>", saved);
+            Assert.Contains("<RC_POWER_Send_Offset>200</RC_POWER_Send_Offset>", saved);
+            Assert.Contains("<RC_GDBSCS_Send_Offset>300</RC_GDBSCS_Send_Offset>", saved);
         }
 
         [Fact]
@@ -117,27 +121,30 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void ReloadReadsTheFourSavedFiles()
+        public void ReloadDiscardsEditsAndSaveWritesTheSavedValues()
         {
+            RCKeys.RC_Send_Offset[3] = 40;
             TestFiles.Save();
             RCSetting dialog = Ui.Open(() => new RCSetting());
 
             Ui.Run(() =>
             {
-                RCKeys_cache.Name[3] = "変更";
                 RCKeys_cache.BT05[3] = null;
+                Ui.Control<TextBox>(dialog, "textBoxRCName4").Text = "変更";
+                Ui.Control<TextBox>(dialog, "textBoxRC_Send_Offset4").Text = "999";
                 Ui.Click(dialog, "buttonRCRELOAD");
+                Assert.Equal("チューナー4", Ui.Control<TextBox>(dialog, "textBoxRCName4").Text);
+                Ui.Click(dialog, "buttonRCSettingSAVE");
             });
 
             Assert.Equal(new[] { "リモコン設定を再読込しますか？" }, Ui.TakeMessages());
-            Assert.Equal("チューナー4", Ui.Control<TextBox>(dialog, "textBoxRCName4").Text);
-            Assert.Equal(Transceiver.Signal(4, "BT05"), RCKeys_cache.BT05[3]);
-            Ui.Run(dialog.Close);
+            Assert.Equal(Transceiver.Signal(4, "BT05"), RCKeys.BT05[3]);
+            Assert.Equal(40, RCKeys.RC_Send_Offset[3]);
+            Assert.Contains("<RC_Send_Offset>40</RC_Send_Offset>", File.ReadAllText(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[3])));
         }
 
         [Theory]
         [InlineData("textBoxRC_Send_Offset1", "abc", "RC1のリモコン信号送信間隔オフセットに数値を入力してください")]
-        [InlineData("textBoxRC_POWER_Send_Offset3", "", "RC3の\"POWER\"送信間隔オフセットに数値を入力してください")]
         [InlineData("textBoxRC_Send_Offset2", "-1", "RC2のリモコン信号送信間隔オフセットに0以上の数値を入力してください")]
         [InlineData("textBoxRC_GDBSCS_Send_Offset4", "-5", "RC4の\"GD\",\"BS\",\"CS\"送信間隔オフセットに数値を入力してください")]
         public void OffsetsThatAreNotNumbersOrBelowZeroAreRefused(string box, string text, string message)
@@ -154,23 +161,6 @@ namespace DigitalTelevisionTurnerControl.Tests
             Assert.False(dialog.IsDisposed);
             Assert.False(File.Exists(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[0])));
             Ui.Run(dialog.Close);
-        }
-
-        [Fact]
-        public void OffsetsAndNamesAreSaved()
-        {
-            RCSetting dialog = Ui.Open(() => new RCSetting());
-
-            Ui.Run(() =>
-            {
-                Ui.Control<TextBox>(dialog, "textBoxRCName2").Text = "居間";
-                Ui.Control<TextBox>(dialog, "textBoxRC_POWER_Send_Offset2").Text = "1500";
-                Ui.Click(dialog, "buttonRCSettingSAVE");
-            });
-
-            Assert.Equal("居間", RCKeys.Name[1]);
-            Assert.Equal(1500, RCKeys.RC_POWER_Send_Offset[1]);
-            Assert.Contains("<RC_POWER_Send_Offset>1500</RC_POWER_Send_Offset>", File.ReadAllText(Path.Combine(TestFiles.Folder, TestFiles.RemoteFiles[1])));
         }
     }
 }

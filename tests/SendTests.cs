@@ -57,14 +57,19 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void TunerIsPoweredOffWhenRecordingStopsGrowing()
+        public void TunerIsPoweredOffWhenRecordingStopsGrowingAlsoWhileBracketCommandsAreIgnored()
         {
             ProgramSettings.PowerOffMode = true;
+            ProgramSettings.OriginalCommandMode = false;
+            ProgramSettings.KeywordMode = true;
+            Keywords.DefaultPort = 3;
+            Keywords.Keyword[0] = "録画";
+            Keywords.Command[0] = "cs";
             TestFiles.Save();
             MainWindow window = TestFiles.Start();
             try
             {
-                File.WriteAllText(Path.Combine(folder, "rc3[cs]録画.ts"), "");
+                File.WriteAllText(Path.Combine(folder, "ドラマ録画.ts"), "");
 
                 Assert.Equal(new[] { Transceiver.Line(3, "CS"), Transceiver.Line(3, "POWER") }, Transceiver.WaitSent(2));
                 string log = TestFiles.LogText();

@@ -21,7 +21,6 @@ namespace DigitalTelevisionTurnerControl.Tests
             Assert.True(File.Exists(TestFiles.Settings));
             Assert.Contains("アプリケーションを開始します", TestFiles.LogText());
             Assert.Equal(new[] { "設定ファイルを作成します", "シリアルポートを設定してください", "監視フォルダを指定してください", "リモコン信号送信間隔を設定してください", "リモコンの設定をしてください" }, Ui.TakeMessages());
-            Assert.True(ProgramSettings.OriginalCommandMode);
         }
 
         [Fact]
@@ -64,7 +63,7 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void Version1002SettingsAreConvertedAndKeepBracketCommands()
+        public void Version1002SettingsAreConverted()
         {
             File.WriteAllText(TestFiles.Settings, "<?xml version=\"1.0\"?>\n<ObservationFolder_Format>\n  <PATH>" + folder + "</PATH>\n  <FileType>ts</FileType>\n  <RC_Send_Interval>200</RC_Send_Interval>\n  <SerialPortName>" + Transceiver.Port + "</SerialPortName>\n</ObservationFolder_Format>\n");
 
@@ -73,7 +72,6 @@ namespace DigitalTelevisionTurnerControl.Tests
             Assert.Equal(new[] { "バージョン1.0.0.2以前の設定からコンバートします", "コンバートを行い、設定を保存しました", "リモコンの設定をしてください" }, Ui.TakeMessages());
             Assert.Equal(folder, ProgramSettings.ObservationFolderPATH[0]);
             Assert.Equal(200, ProgramSettings.RC_Send_Interval);
-            Assert.True(ProgramSettings.OriginalCommandMode);
             Assert.Contains("<ProgramSettings_Format_Version1006", File.ReadAllText(TestFiles.Settings));
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -26,6 +27,8 @@ namespace DigitalTelevisionTurnerControl.Tests
             string queued;
             while (RCSendQueueing.SendCommandQueue.TryDequeue(out queued)) { }
             Ui.WaitFor(() => !RCUsedCheck.Used);
+            // 失敗したテストが開いたまま残したダイアログを閉じる
+            Ui.Run(() => { foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose(); });
             File.Delete(Settings);
             File.Delete(KeywordSettings);
             foreach (string name in RemoteFiles) File.Delete(Path.Combine(Folder, name));

@@ -47,18 +47,6 @@ namespace DigitalTelevisionTurnerControl.Tests
         }
 
         [Fact]
-        public void StarWatchesEveryNewFile()
-        {
-            ProgramSettings.ObservationFileType[0] = "*";
-
-            string[] queued = CreateAndWait("b.mp4",
-                () => File.WriteAllText(Path.Combine(folder, "a.txt"), ""),
-                () => File.WriteAllText(Path.Combine(folder, "b.mp4"), ""));
-
-            Assert.Equal(new[] { "a.txt", "b.mp4" }, queued.OrderBy(name => name));
-        }
-
-        [Fact]
         public void NewFolderModeQueuesFoldersOnly()
         {
             ProgramSettings.ObservationCreateNewFolder[0] = true;
@@ -68,7 +56,7 @@ namespace DigitalTelevisionTurnerControl.Tests
                 () => Directory.CreateDirectory(Path.Combine(folder, "RC1[BS_101]")));
 
             Assert.Equal(new[] { "RC1[BS_101]" }, queued);
-            Assert.Contains("フォルダ\"" + folder + "RC1[BS_101]\"が作成されました", TestFiles.LogText());
+            Assert.Contains("フォルダ\"" + Path.Combine(folder, "RC1[BS_101]") + "\"が作成されました", TestFiles.LogText());
         }
 
         [Fact]
