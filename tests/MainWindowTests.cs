@@ -135,7 +135,7 @@ namespace DigitalTelevisionTurnerControl.Tests
         {
             ProgramSettings.RC_Send_Interval = 300;
             MainWindow window = Start();
-            File.WriteAllText(Path.Combine(folder, "RC1[BS_101].ts"), "");
+            File.WriteAllText(Path.Combine(folder, "RC1[BS_211]終了.ts"), "");
             Transceiver.WaitSent(1);
             Ui.Run(() =>
             {

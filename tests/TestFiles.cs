@@ -105,9 +105,14 @@ namespace DigitalTelevisionTurnerControl.Tests
             });
         }
 
+        /// <summary> Log.txt の内容（プログラムが書き込めるよう、共有を許して読む） </summary>
         public static string LogText()
         {
-            return File.Exists(Log) ? File.ReadAllText(Log) : "";
+            if (!File.Exists(Log)) return "";
+            using (StreamReader reader = new StreamReader(new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return reader.ReadToEnd();
+            }
         }
     }
 }
