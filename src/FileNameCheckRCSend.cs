@@ -58,7 +58,7 @@ namespace DigitalTelevisionTurnerControl
                     int Start_Number;
                     int End_Number;
                     // The name is upper-cased before the brackets are searched, so the command
-                    // text and the later checks see upper case. The power-off marker
+                    // text sees upper case. The power-off marker
                     // " ***電源OFF***" is not affected, because its kana and kanji have no case and
                     // "OFF" is already upper case.
                     FileName = FileName.ToUpper();
@@ -69,7 +69,7 @@ namespace DigitalTelevisionTurnerControl
                     // This rejects empty brackets "[]", a missing "[" (-1) or "]" (-1), and a "]"
                     // that comes before the first "[". Any of these falls through to keyword mode
                     // with no port.
-                    if (Start_Number != End_Number - 1 && Start_Number < End_Number)
+                    if (Start_Number != -1 && Start_Number != End_Number - 1 && Start_Number < End_Number)
                     {
                         l.write("ポート\"" + "RC" + Convert.ToString(Channel) + "\"にコマンド\"" + FileName.Substring((Start_Number + 1), (End_Number - Start_Number - 1)) + "\"送信");
                         CommandCheck(Channel, FileName.Substring((Start_Number + 1), (End_Number - Start_Number - 1)));
@@ -79,10 +79,11 @@ namespace DigitalTelevisionTurnerControl
                    
             }
             // This clears any port found from an RC prefix whose brackets were unusable, so
-            // keyword mode and the power-off check start from no port.
+            // keyword mode and the power-off check start from no port and the name as created.
             if (Send_Mode == false)
             {
                 Channel = 0;
+                FileName = CreatedFileName;
             }
             if (ProgramSettings.KeywordMode && Send_Mode == false)//キーワード制御モード
             {
@@ -124,16 +125,15 @@ namespace DigitalTelevisionTurnerControl
                     {
                         int Keyword_Number;
                         // Only the first of the 64 keywords that matches and has a non-null
-                        // command is sent. The log line before the null test calls ToUpper on the
-                        // command, so a null command throws there before the test is reached.
+                        // command is sent. A matching keyword with a null command is passed over.
                         for (Keyword_Number = 0; Keyword_Number < 64; Keyword_Number++)
                         {
                             if (FileName.Contains(Keywords.Keyword[Keyword_Number]) && Keywords.Keyword[Keyword_Number] != "")
                             {
                                 l.write("キーワード\"" + Keywords.Keyword[Keyword_Number] + "\"認識");
-                                l.write("ポート\"" + "RC" + Convert.ToString(Channel) + "\"にコマンド\"" + Keywords.Command[Keyword_Number].ToUpper() + "\"送信");
                                 if (Keywords.Command[Keyword_Number] != null)
                                 {
+                                    l.write("ポート\"" + "RC" + Convert.ToString(Channel) + "\"にコマンド\"" + Keywords.Command[Keyword_Number].ToUpper() + "\"送信");
                                     CommandCheck(Channel, Keywords.Command[Keyword_Number].ToUpper());
                                     break;
                                 }
@@ -160,11 +160,10 @@ namespace DigitalTelevisionTurnerControl
                                 break;
                             }
                             l.write("設定より送信ポートを\"" + "RC" + Convert.ToString(Channel) + "\"にします");
-                            l.write("ポート\"" + "RC" + Convert.ToString(Channel) + "\"にコマンド\"" + Keywords.Command[Keyword_Number].ToUpper() + "\"送信");
-                            // The same ordering applies here: the log line above calls ToUpper on
-                            // the command before the null test.
+                            // The same applies here: a null command is passed over.
                             if (Keywords.Command[Keyword_Number] != null)
                             {
+                                l.write("ポート\"" + "RC" + Convert.ToString(Channel) + "\"にコマンド\"" + Keywords.Command[Keyword_Number].ToUpper() + "\"送信");
                                 CommandCheck(Channel, Keywords.Command[Keyword_Number].ToUpper());
                                 break;
                             }

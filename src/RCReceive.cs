@@ -19,14 +19,14 @@ namespace DigitalTelevisionTurnerControl
         }
         System.Threading.Thread IrReceive_Thread;
 
-        bool IrReceiveComplate;
-        bool IrReceiveFaile;
+        volatile bool IrReceiveComplate;
+        volatile bool IrReceiveFaile;
 
-       bool RCReceiveFormClose;
+       volatile bool RCReceiveFormClose;
         /// <summary>
         /// Starts the receive on its own thread, then spins until it succeeds, fails, or the close
-        /// button is pressed. The flags are plain bools set from other threads, and this loop polls
-        /// them without any wait.
+        /// button is pressed. The flags are set from other threads, so they are volatile and each
+        /// pass of this loop reads them anew.
         /// </summary>
         private void backgroundWorkerRCReceive_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -78,6 +78,7 @@ namespace DigitalTelevisionTurnerControl
                    if (RCDevice.ReadDevice(read, 1, 100) == false)
                    {
                        MessageBox.Show("デバイスから応答がありませんでした");
+                       RCDevice.DisconnectDevice();
                        Close();
                        return;
                    }

@@ -496,14 +496,17 @@ namespace DigitalTelevisionTurnerControl
 
             // リモコン設定を設定ファイルに保存
             Setting_LOAD_SAVE setting_load_save_cl = new Setting_LOAD_SAVE();
-            // A failed save only shows a message. The log entry is still written and the dialog
-            // still closes.
+            // A failed save only shows a message. The log entry is written only after a successful
+            // save, and the dialog closes either way.
             if (false == setting_load_save_cl.RCSettingSave())
             {
                 System.Windows.Forms.MessageBox.Show("設定ファイルを保存できません");
             }
-            LogWrite logwrite_cl = new LogWrite();
-            logwrite_cl.write("リモコン設定が保存されました");
+            else
+            {
+                LogWrite logwrite_cl = new LogWrite();
+                logwrite_cl.write("リモコン設定が保存されました");
+            }
 
             // 自画面を閉じる
             Close();

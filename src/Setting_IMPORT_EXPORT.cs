@@ -130,9 +130,10 @@ namespace DigitalTelevisionTurnerControl
             {
                 // FileMode.Create truncates an existing file, so a failed Serialize can leave it
                 // partly written.
-                FileStream fs = new FileStream(FileName, FileMode.Create);
-                serializer.Serialize(fs, Structure);
-                fs.Close();
+                using (FileStream fs = new FileStream(FileName, FileMode.Create))
+                {
+                    serializer.Serialize(fs, Structure);
+                }
             }
             catch (Exception)
             {

@@ -414,10 +414,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_Save = new FileStream(Application.StartupPath + "\\監視設定.xml", FileMode.Create);
-
-                test.Serialize(fs_Save, pData);
-                fs_Save.Close();
+                using (FileStream fs_Save = new FileStream(Application.StartupPath + "\\監視設定.xml", FileMode.Create))
+                {
+                    test.Serialize(fs_Save, pData);
+                }
             }
             catch (Exception)
             {
@@ -450,10 +450,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_Save = new FileStream(Application.StartupPath + "\\キーワード設定.xml", FileMode.Create);
-
-                test.Serialize(fs_Save, kData);
-                fs_Save.Close();
+                using (FileStream fs_Save = new FileStream(Application.StartupPath + "\\キーワード設定.xml", FileMode.Create))
+                {
+                    test.Serialize(fs_Save, kData);
+                }
             }
             catch (Exception)
             {
@@ -500,10 +500,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_RCSave1 = new FileStream(Application.StartupPath + "\\RC1(A-黄).xml", FileMode.Create);
-
-                RCSetting1.Serialize(fs_RCSave1, RCData);
-                fs_RCSave1.Close();
+                using (FileStream fs_RCSave1 = new FileStream(Application.StartupPath + "\\RC1(A-黄).xml", FileMode.Create))
+                {
+                    RCSetting1.Serialize(fs_RCSave1, RCData);
+                }
             }
             catch (Exception)
             {
@@ -539,10 +539,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_RCSave2 = new FileStream(Application.StartupPath + "\\RC2(A-黒).xml", FileMode.Create);
-
-                RCSetting2.Serialize(fs_RCSave2, RCData2);
-                fs_RCSave2.Close();
+                using (FileStream fs_RCSave2 = new FileStream(Application.StartupPath + "\\RC2(A-黒).xml", FileMode.Create))
+                {
+                    RCSetting2.Serialize(fs_RCSave2, RCData2);
+                }
             }
             catch (Exception)
             {
@@ -578,10 +578,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_RCSave3 = new FileStream(Application.StartupPath + "\\RC3(B-黄).xml", FileMode.Create);
-
-                RCSetting3.Serialize(fs_RCSave3, RCData3);
-                fs_RCSave3.Close();
+                using (FileStream fs_RCSave3 = new FileStream(Application.StartupPath + "\\RC3(B-黄).xml", FileMode.Create))
+                {
+                    RCSetting3.Serialize(fs_RCSave3, RCData3);
+                }
             }
             catch (Exception)
             {
@@ -617,10 +617,10 @@ namespace DigitalTelevisionTurnerControl
 
             try
             {
-                FileStream fs_RCSave4 = new FileStream(Application.StartupPath + "\\RC4(B-黒).xml", FileMode.Create);
-
-                RCSetting4.Serialize(fs_RCSave4, RCData4);
-                fs_RCSave4.Close();
+                using (FileStream fs_RCSave4 = new FileStream(Application.StartupPath + "\\RC4(B-黒).xml", FileMode.Create))
+                {
+                    RCSetting4.Serialize(fs_RCSave4, RCData4);
+                }
             }
             catch (Exception)
             {

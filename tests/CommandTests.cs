@@ -122,6 +122,27 @@ namespace DigitalTelevisionTurnerControl.Tests
             Assert.DoesNotContain("電源を切るための監視処理", TestFiles.LogText());
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void KeywordWithoutCommandIsPassedOver(bool ownPort)
+        {
+            // 手で書き換えたキーワード設定.xml ではコマンドが無い（xsi:nil）ことがある
+            ProgramSettings.KeywordMode = true;
+            Keywords.FromKeywordSendPortEnable = ownPort;
+            Keywords.DefaultPort = 3;
+            Keywords.Keyword[0] = "ドラマ";
+            Keywords.Command[0] = null;
+            Keywords.FromKeywordSendPort[0] = 3;
+            Keywords.Keyword[1] = "ドラマ";
+            Keywords.Command[1] = "cs";
+            Keywords.FromKeywordSendPort[1] = 3;
+
+            Check("ドラマ.ts");
+
+            Assert.Equal(Lines(3, "CS"), Transceiver.Sent());
+        }
+
         [Fact]
         public void KeywordWithOwnPortOfZeroStopsWithoutSending()
         {
