@@ -48,7 +48,7 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword02 = new System.Windows.Forms.TextBox();
             this.labelNo04 = new System.Windows.Forms.Label();
             this.textBoxKeyword01 = new System.Windows.Forms.TextBox();
-            this.labelNo3 = new System.Windows.Forms.Label();
+            this.labelNo03 = new System.Windows.Forms.Label();
             this.labelTab1Command = new System.Windows.Forms.Label();
             this.labelNo02 = new System.Windows.Forms.Label();
             this.labelTab1Keyword = new System.Windows.Forms.Label();
@@ -110,21 +110,21 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword24 = new System.Windows.Forms.TextBox();
             this.textBoxKeyword23 = new System.Windows.Forms.TextBox();
             this.textBoxKeyword22 = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelNo24 = new System.Windows.Forms.Label();
             this.textBoxKeyword21 = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelNo23 = new System.Windows.Forms.Label();
             this.textBoxKeyword20 = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
+            this.labelNo22 = new System.Windows.Forms.Label();
             this.textBoxKeyword19 = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
+            this.labelNo21 = new System.Windows.Forms.Label();
             this.textBoxKeyword18 = new System.Windows.Forms.TextBox();
-            this.label5 = new System.Windows.Forms.Label();
+            this.labelNo20 = new System.Windows.Forms.Label();
             this.textBoxKeyword17 = new System.Windows.Forms.TextBox();
-            this.label6 = new System.Windows.Forms.Label();
+            this.labelNo19 = new System.Windows.Forms.Label();
             this.labelTab3Command = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.labelNo18 = new System.Windows.Forms.Label();
             this.labelTab3Keyword = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.labelNo17 = new System.Windows.Forms.Label();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.comboBoxPort32 = new System.Windows.Forms.ComboBox();
             this.comboBoxPort31 = new System.Windows.Forms.ComboBox();
@@ -254,21 +254,21 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword56 = new System.Windows.Forms.TextBox();
             this.textBoxKeyword55 = new System.Windows.Forms.TextBox();
             this.textBoxKeyword54 = new System.Windows.Forms.TextBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.labelNo56 = new System.Windows.Forms.Label();
             this.textBoxKeyword53 = new System.Windows.Forms.TextBox();
-            this.label9 = new System.Windows.Forms.Label();
+            this.labelNo55 = new System.Windows.Forms.Label();
             this.textBoxKeyword52 = new System.Windows.Forms.TextBox();
-            this.label11 = new System.Windows.Forms.Label();
+            this.labelNo54 = new System.Windows.Forms.Label();
             this.textBoxKeyword51 = new System.Windows.Forms.TextBox();
-            this.label12 = new System.Windows.Forms.Label();
+            this.labelNo53 = new System.Windows.Forms.Label();
             this.textBoxKeyword50 = new System.Windows.Forms.TextBox();
-            this.label13 = new System.Windows.Forms.Label();
+            this.labelNo52 = new System.Windows.Forms.Label();
             this.textBoxKeyword49 = new System.Windows.Forms.TextBox();
-            this.label14 = new System.Windows.Forms.Label();
+            this.labelNo51 = new System.Windows.Forms.Label();
             this.labelTab7Command = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
+            this.labelNo50 = new System.Windows.Forms.Label();
             this.labelTab7Keyword = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.Label();
+            this.labelNo49 = new System.Windows.Forms.Label();
             this.tabPage8 = new System.Windows.Forms.TabPage();
             this.comboBoxPort64 = new System.Windows.Forms.ComboBox();
             this.comboBoxPort63 = new System.Windows.Forms.ComboBox();
@@ -416,7 +416,7 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage1.Controls.Add(this.textBoxKeyword02);
             this.tabPage1.Controls.Add(this.labelNo04);
             this.tabPage1.Controls.Add(this.textBoxKeyword01);
-            this.tabPage1.Controls.Add(this.labelNo3);
+            this.tabPage1.Controls.Add(this.labelNo03);
             this.tabPage1.Controls.Add(this.labelTab1Command);
             this.tabPage1.Controls.Add(this.labelNo02);
             this.tabPage1.Controls.Add(this.labelTab1Keyword);
@@ -667,14 +667,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword01.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword01.TabIndex = 17;
             // 
-            // labelNo3
+            // labelNo03
             // 
-            this.labelNo3.AutoSize = true;
-            this.labelNo3.Location = new System.Drawing.Point(8, 79);
-            this.labelNo3.Name = "labelNo3";
-            this.labelNo3.Size = new System.Drawing.Size(15, 12);
-            this.labelNo3.TabIndex = 11;
-            this.labelNo3.Text = " 3";
+            this.labelNo03.AutoSize = true;
+            this.labelNo03.Location = new System.Drawing.Point(8, 79);
+            this.labelNo03.Name = "labelNo03";
+            this.labelNo03.Size = new System.Drawing.Size(15, 12);
+            this.labelNo03.TabIndex = 11;
+            this.labelNo03.Text = " 3";
             // 
             // labelTab1Command
             // 
@@ -1062,21 +1062,21 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage3.Controls.Add(this.textBoxKeyword24);
             this.tabPage3.Controls.Add(this.textBoxKeyword23);
             this.tabPage3.Controls.Add(this.textBoxKeyword22);
-            this.tabPage3.Controls.Add(this.label1);
+            this.tabPage3.Controls.Add(this.labelNo24);
             this.tabPage3.Controls.Add(this.textBoxKeyword21);
-            this.tabPage3.Controls.Add(this.label2);
+            this.tabPage3.Controls.Add(this.labelNo23);
             this.tabPage3.Controls.Add(this.textBoxKeyword20);
-            this.tabPage3.Controls.Add(this.label3);
+            this.tabPage3.Controls.Add(this.labelNo22);
             this.tabPage3.Controls.Add(this.textBoxKeyword19);
-            this.tabPage3.Controls.Add(this.label4);
+            this.tabPage3.Controls.Add(this.labelNo21);
             this.tabPage3.Controls.Add(this.textBoxKeyword18);
-            this.tabPage3.Controls.Add(this.label5);
+            this.tabPage3.Controls.Add(this.labelNo20);
             this.tabPage3.Controls.Add(this.textBoxKeyword17);
-            this.tabPage3.Controls.Add(this.label6);
+            this.tabPage3.Controls.Add(this.labelNo19);
             this.tabPage3.Controls.Add(this.labelTab3Command);
-            this.tabPage3.Controls.Add(this.label8);
+            this.tabPage3.Controls.Add(this.labelNo18);
             this.tabPage3.Controls.Add(this.labelTab3Keyword);
-            this.tabPage3.Controls.Add(this.label10);
+            this.tabPage3.Controls.Add(this.labelNo17);
             this.tabPage3.Location = new System.Drawing.Point(4, 21);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -1243,14 +1243,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword22.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword22.TabIndex = 73;
             // 
-            // label1
+            // labelNo24
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(8, 204);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(17, 12);
-            this.label1.TabIndex = 58;
-            this.label1.Text = "24";
+            this.labelNo24.AutoSize = true;
+            this.labelNo24.Location = new System.Drawing.Point(8, 204);
+            this.labelNo24.Name = "labelNo24";
+            this.labelNo24.Size = new System.Drawing.Size(17, 12);
+            this.labelNo24.TabIndex = 58;
+            this.labelNo24.Text = "24";
             // 
             // textBoxKeyword21
             // 
@@ -1259,14 +1259,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword21.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword21.TabIndex = 77;
             // 
-            // label2
+            // labelNo23
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(8, 179);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(17, 12);
-            this.label2.TabIndex = 59;
-            this.label2.Text = "23";
+            this.labelNo23.AutoSize = true;
+            this.labelNo23.Location = new System.Drawing.Point(8, 179);
+            this.labelNo23.Name = "labelNo23";
+            this.labelNo23.Size = new System.Drawing.Size(17, 12);
+            this.labelNo23.TabIndex = 59;
+            this.labelNo23.Text = "23";
             // 
             // textBoxKeyword20
             // 
@@ -1275,14 +1275,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword20.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword20.TabIndex = 81;
             // 
-            // label3
+            // labelNo22
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(8, 154);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(17, 12);
-            this.label3.TabIndex = 56;
-            this.label3.Text = "22";
+            this.labelNo22.AutoSize = true;
+            this.labelNo22.Location = new System.Drawing.Point(8, 154);
+            this.labelNo22.Name = "labelNo22";
+            this.labelNo22.Size = new System.Drawing.Size(17, 12);
+            this.labelNo22.TabIndex = 56;
+            this.labelNo22.Text = "22";
             // 
             // textBoxKeyword19
             // 
@@ -1291,14 +1291,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword19.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword19.TabIndex = 79;
             // 
-            // label4
+            // labelNo21
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(8, 129);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(17, 12);
-            this.label4.TabIndex = 57;
-            this.label4.Text = "21";
+            this.labelNo21.AutoSize = true;
+            this.labelNo21.Location = new System.Drawing.Point(8, 129);
+            this.labelNo21.Name = "labelNo21";
+            this.labelNo21.Size = new System.Drawing.Size(17, 12);
+            this.labelNo21.TabIndex = 57;
+            this.labelNo21.Text = "21";
             // 
             // textBoxKeyword18
             // 
@@ -1307,14 +1307,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword18.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword18.TabIndex = 68;
             // 
-            // label5
+            // labelNo20
             // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(8, 104);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(17, 12);
-            this.label5.TabIndex = 62;
-            this.label5.Text = "20";
+            this.labelNo20.AutoSize = true;
+            this.labelNo20.Location = new System.Drawing.Point(8, 104);
+            this.labelNo20.Name = "labelNo20";
+            this.labelNo20.Size = new System.Drawing.Size(17, 12);
+            this.labelNo20.TabIndex = 62;
+            this.labelNo20.Text = "20";
             // 
             // textBoxKeyword17
             // 
@@ -1323,14 +1323,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword17.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword17.TabIndex = 69;
             // 
-            // label6
+            // labelNo19
             // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(8, 79);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(17, 12);
-            this.label6.TabIndex = 63;
-            this.label6.Text = "19";
+            this.labelNo19.AutoSize = true;
+            this.labelNo19.Location = new System.Drawing.Point(8, 79);
+            this.labelNo19.Name = "labelNo19";
+            this.labelNo19.Size = new System.Drawing.Size(17, 12);
+            this.labelNo19.TabIndex = 63;
+            this.labelNo19.Text = "19";
             // 
             // labelTab3Command
             // 
@@ -1341,14 +1341,14 @@ namespace DigitalTelevisionTurnerControl
             this.labelTab3Command.TabIndex = 65;
             this.labelTab3Command.Text = "コマンド";
             // 
-            // label8
+            // labelNo18
             // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(8, 54);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(17, 12);
-            this.label8.TabIndex = 60;
-            this.label8.Text = "18";
+            this.labelNo18.AutoSize = true;
+            this.labelNo18.Location = new System.Drawing.Point(8, 54);
+            this.labelNo18.Name = "labelNo18";
+            this.labelNo18.Size = new System.Drawing.Size(17, 12);
+            this.labelNo18.TabIndex = 60;
+            this.labelNo18.Text = "18";
             // 
             // labelTab3Keyword
             // 
@@ -1359,14 +1359,14 @@ namespace DigitalTelevisionTurnerControl
             this.labelTab3Keyword.TabIndex = 64;
             this.labelTab3Keyword.Text = "キーワード";
             // 
-            // label10
+            // labelNo17
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(8, 29);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(17, 12);
-            this.label10.TabIndex = 61;
-            this.label10.Text = "17";
+            this.labelNo17.AutoSize = true;
+            this.labelNo17.Location = new System.Drawing.Point(8, 29);
+            this.labelNo17.Name = "labelNo17";
+            this.labelNo17.Size = new System.Drawing.Size(17, 12);
+            this.labelNo17.TabIndex = 61;
+            this.labelNo17.Text = "17";
             // 
             // tabPage4
             // 
@@ -2374,21 +2374,21 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage7.Controls.Add(this.textBoxKeyword56);
             this.tabPage7.Controls.Add(this.textBoxKeyword55);
             this.tabPage7.Controls.Add(this.textBoxKeyword54);
-            this.tabPage7.Controls.Add(this.label7);
+            this.tabPage7.Controls.Add(this.labelNo56);
             this.tabPage7.Controls.Add(this.textBoxKeyword53);
-            this.tabPage7.Controls.Add(this.label9);
+            this.tabPage7.Controls.Add(this.labelNo55);
             this.tabPage7.Controls.Add(this.textBoxKeyword52);
-            this.tabPage7.Controls.Add(this.label11);
+            this.tabPage7.Controls.Add(this.labelNo54);
             this.tabPage7.Controls.Add(this.textBoxKeyword51);
-            this.tabPage7.Controls.Add(this.label12);
+            this.tabPage7.Controls.Add(this.labelNo53);
             this.tabPage7.Controls.Add(this.textBoxKeyword50);
-            this.tabPage7.Controls.Add(this.label13);
+            this.tabPage7.Controls.Add(this.labelNo52);
             this.tabPage7.Controls.Add(this.textBoxKeyword49);
-            this.tabPage7.Controls.Add(this.label14);
+            this.tabPage7.Controls.Add(this.labelNo51);
             this.tabPage7.Controls.Add(this.labelTab7Command);
-            this.tabPage7.Controls.Add(this.label16);
+            this.tabPage7.Controls.Add(this.labelNo50);
             this.tabPage7.Controls.Add(this.labelTab7Keyword);
-            this.tabPage7.Controls.Add(this.label18);
+            this.tabPage7.Controls.Add(this.labelNo49);
             this.tabPage7.Location = new System.Drawing.Point(4, 21);
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
@@ -2555,14 +2555,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword54.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword54.TabIndex = 177;
             // 
-            // label7
+            // labelNo56
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(8, 204);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(17, 12);
-            this.label7.TabIndex = 162;
-            this.label7.Text = "56";
+            this.labelNo56.AutoSize = true;
+            this.labelNo56.Location = new System.Drawing.Point(8, 204);
+            this.labelNo56.Name = "labelNo56";
+            this.labelNo56.Size = new System.Drawing.Size(17, 12);
+            this.labelNo56.TabIndex = 162;
+            this.labelNo56.Text = "56";
             // 
             // textBoxKeyword53
             // 
@@ -2571,14 +2571,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword53.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword53.TabIndex = 181;
             // 
-            // label9
+            // labelNo55
             // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(8, 179);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(17, 12);
-            this.label9.TabIndex = 163;
-            this.label9.Text = "55";
+            this.labelNo55.AutoSize = true;
+            this.labelNo55.Location = new System.Drawing.Point(8, 179);
+            this.labelNo55.Name = "labelNo55";
+            this.labelNo55.Size = new System.Drawing.Size(17, 12);
+            this.labelNo55.TabIndex = 163;
+            this.labelNo55.Text = "55";
             // 
             // textBoxKeyword52
             // 
@@ -2587,14 +2587,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword52.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword52.TabIndex = 185;
             // 
-            // label11
+            // labelNo54
             // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(8, 154);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(17, 12);
-            this.label11.TabIndex = 160;
-            this.label11.Text = "54";
+            this.labelNo54.AutoSize = true;
+            this.labelNo54.Location = new System.Drawing.Point(8, 154);
+            this.labelNo54.Name = "labelNo54";
+            this.labelNo54.Size = new System.Drawing.Size(17, 12);
+            this.labelNo54.TabIndex = 160;
+            this.labelNo54.Text = "54";
             // 
             // textBoxKeyword51
             // 
@@ -2603,14 +2603,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword51.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword51.TabIndex = 183;
             // 
-            // label12
+            // labelNo53
             // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(8, 129);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(17, 12);
-            this.label12.TabIndex = 161;
-            this.label12.Text = "53";
+            this.labelNo53.AutoSize = true;
+            this.labelNo53.Location = new System.Drawing.Point(8, 129);
+            this.labelNo53.Name = "labelNo53";
+            this.labelNo53.Size = new System.Drawing.Size(17, 12);
+            this.labelNo53.TabIndex = 161;
+            this.labelNo53.Text = "53";
             // 
             // textBoxKeyword50
             // 
@@ -2619,14 +2619,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword50.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword50.TabIndex = 172;
             // 
-            // label13
+            // labelNo52
             // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(8, 104);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(17, 12);
-            this.label13.TabIndex = 166;
-            this.label13.Text = "52";
+            this.labelNo52.AutoSize = true;
+            this.labelNo52.Location = new System.Drawing.Point(8, 104);
+            this.labelNo52.Name = "labelNo52";
+            this.labelNo52.Size = new System.Drawing.Size(17, 12);
+            this.labelNo52.TabIndex = 166;
+            this.labelNo52.Text = "52";
             // 
             // textBoxKeyword49
             // 
@@ -2635,14 +2635,14 @@ namespace DigitalTelevisionTurnerControl
             this.textBoxKeyword49.Size = new System.Drawing.Size(172, 19);
             this.textBoxKeyword49.TabIndex = 173;
             // 
-            // label14
+            // labelNo51
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(8, 79);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(17, 12);
-            this.label14.TabIndex = 167;
-            this.label14.Text = "51";
+            this.labelNo51.AutoSize = true;
+            this.labelNo51.Location = new System.Drawing.Point(8, 79);
+            this.labelNo51.Name = "labelNo51";
+            this.labelNo51.Size = new System.Drawing.Size(17, 12);
+            this.labelNo51.TabIndex = 167;
+            this.labelNo51.Text = "51";
             // 
             // labelTab7Command
             // 
@@ -2653,14 +2653,14 @@ namespace DigitalTelevisionTurnerControl
             this.labelTab7Command.TabIndex = 169;
             this.labelTab7Command.Text = "コマンド";
             // 
-            // label16
+            // labelNo50
             // 
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(8, 54);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(17, 12);
-            this.label16.TabIndex = 164;
-            this.label16.Text = "50";
+            this.labelNo50.AutoSize = true;
+            this.labelNo50.Location = new System.Drawing.Point(8, 54);
+            this.labelNo50.Name = "labelNo50";
+            this.labelNo50.Size = new System.Drawing.Size(17, 12);
+            this.labelNo50.TabIndex = 164;
+            this.labelNo50.Text = "50";
             // 
             // labelTab7Keyword
             // 
@@ -2671,14 +2671,14 @@ namespace DigitalTelevisionTurnerControl
             this.labelTab7Keyword.TabIndex = 168;
             this.labelTab7Keyword.Text = "キーワード";
             // 
-            // label18
+            // labelNo49
             // 
-            this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(8, 29);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(17, 12);
-            this.label18.TabIndex = 165;
-            this.label18.Text = "49";
+            this.labelNo49.AutoSize = true;
+            this.labelNo49.Location = new System.Drawing.Point(8, 29);
+            this.labelNo49.Name = "labelNo49";
+            this.labelNo49.Size = new System.Drawing.Size(17, 12);
+            this.labelNo49.TabIndex = 165;
+            this.labelNo49.Text = "49";
             // 
             // tabPage8
             // 

@@ -64,11 +64,7 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.TextBox textBoxKeyword02;
         private System.Windows.Forms.Label labelNo04;
         private System.Windows.Forms.TextBox textBoxKeyword01;
-        /// <summary>
-        /// This one is labelNo3 with a single digit, while its neighbours use two digits. Search
-        /// for it by that exact name.
-        /// </summary>
-        private System.Windows.Forms.Label labelNo3;
+        private System.Windows.Forms.Label labelNo03;
         /// <summary>
         /// The tab headings use a one-digit tab number (labelTab1Keyword). The send-port headings
         /// use two digits (labelTab01SendPort). Match each pattern exactly when searching.
@@ -114,25 +110,21 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.TextBox textBoxKeyword24;
         private System.Windows.Forms.TextBox textBoxKeyword23;
         private System.Windows.Forms.TextBox textBoxKeyword22;
-        /// <summary>
-        /// The row labels on tab 3 are named label1 to label6, label8 and label10, and they carry
-        /// no slot number. The slot a label belongs to cannot be read from its name.
-        /// </summary>
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelNo24;
         private System.Windows.Forms.TextBox textBoxKeyword21;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelNo23;
         private System.Windows.Forms.TextBox textBoxKeyword20;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelNo22;
         private System.Windows.Forms.TextBox textBoxKeyword19;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label labelNo21;
         private System.Windows.Forms.TextBox textBoxKeyword18;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label labelNo20;
         private System.Windows.Forms.TextBox textBoxKeyword17;
-        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label labelNo19;
         private System.Windows.Forms.Label labelTab3Command;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label labelNo18;
         private System.Windows.Forms.Label labelTab3Keyword;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label labelNo17;
         private System.Windows.Forms.TextBox textBoxCommand32;
         private System.Windows.Forms.TextBox textBoxCommand31;
         private System.Windows.Forms.TextBox textBoxCommand30;
@@ -222,25 +214,21 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.TextBox textBoxKeyword56;
         private System.Windows.Forms.TextBox textBoxKeyword55;
         private System.Windows.Forms.TextBox textBoxKeyword54;
-        /// <summary>
-        /// The row labels on tab 7 are likewise named label7, label9, label11 to label14, label16
-        /// and label18, with no slot number.
-        /// </summary>
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label labelNo56;
         private System.Windows.Forms.TextBox textBoxKeyword53;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label labelNo55;
         private System.Windows.Forms.TextBox textBoxKeyword52;
-        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label labelNo54;
         private System.Windows.Forms.TextBox textBoxKeyword51;
-        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label labelNo53;
         private System.Windows.Forms.TextBox textBoxKeyword50;
-        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label labelNo52;
         private System.Windows.Forms.TextBox textBoxKeyword49;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label labelNo51;
         private System.Windows.Forms.Label labelTab7Command;
-        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label labelNo50;
         private System.Windows.Forms.Label labelTab7Keyword;
-        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label labelNo49;
         private System.Windows.Forms.TextBox textBoxCommand64;
         private System.Windows.Forms.TextBox textBoxCommand63;
         private System.Windows.Forms.TextBox textBoxCommand62;

@@ -512,7 +512,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCGD1.TabIndex = 0;
             this.buttonRCGD1.Text = "地上D";
             this.buttonRCGD1.UseVisualStyleBackColor = true;
-            this.buttonRCGD1.Click += new System.EventHandler(this.buttonRCCH1_Click);
+            this.buttonRCGD1.Click += new System.EventHandler(this.buttonRCGD1_Click);
             // 
             // tabPage2
             // 
@@ -844,7 +844,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCGD2.TabIndex = 21;
             this.buttonRCGD2.Text = "地上D";
             this.buttonRCGD2.UseVisualStyleBackColor = true;
-            this.buttonRCGD2.Click += new System.EventHandler(this.buttonRCCH2_Click);
+            this.buttonRCGD2.Click += new System.EventHandler(this.buttonRCGD2_Click);
             // 
             // tabPage3
             // 
@@ -1176,7 +1176,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCGD3.TabIndex = 40;
             this.buttonRCGD3.Text = "地上D";
             this.buttonRCGD3.UseVisualStyleBackColor = true;
-            this.buttonRCGD3.Click += new System.EventHandler(this.buttonRCCH3_Click);
+            this.buttonRCGD3.Click += new System.EventHandler(this.buttonRCGD3_Click);
             // 
             // tabPage4
             // 
@@ -1508,7 +1508,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCGD4.TabIndex = 59;
             this.buttonRCGD4.Text = "地上D";
             this.buttonRCGD4.UseVisualStyleBackColor = true;
-            this.buttonRCGD4.Click += new System.EventHandler(this.buttonRCCH4_Click);
+            this.buttonRCGD4.Click += new System.EventHandler(this.buttonRCGD4_Click);
             // 
             // buttonRCSettingSAVE
             // 

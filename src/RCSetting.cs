@@ -78,7 +78,7 @@ namespace DigitalTelevisionTurnerControl
         /// <summary>
         /// リモコン信号学習メソッド
         /// </summary>
-        /// <param name="RCBackup">バックアップアップリモコン信号</param>
+        /// <param name="RCBackup">バックアップリモコン信号</param>
         /// <returns>学習したリモコン信号</returns>
         private string RCLearn(string RCBackup)
         {
@@ -800,11 +800,11 @@ namespace DigitalTelevisionTurnerControl
         }
 
         /// <summary>
-        /// CHボタン押下時処理
+        /// GDボタン押下時処理
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void buttonRCCH1_Click(object sender, EventArgs e)
+        private void buttonRCGD1_Click(object sender, EventArgs e)
         {
             if (this.radioButtonLearnMode.Checked)
             {
@@ -1125,11 +1125,11 @@ namespace DigitalTelevisionTurnerControl
         }
 
         /// <summary>
-        /// CHボタン押下時処理
+        /// GDボタン押下時処理
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void buttonRCCH2_Click(object sender, EventArgs e)
+        private void buttonRCGD2_Click(object sender, EventArgs e)
         {
             if (this.radioButtonLearnMode.Checked)
             {
@@ -1450,11 +1450,11 @@ namespace DigitalTelevisionTurnerControl
         }
 
         /// <summary>
-        /// CHボタン押下時処理
+        /// GDボタン押下時処理
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void buttonRCCH3_Click(object sender, EventArgs e)
+        private void buttonRCGD3_Click(object sender, EventArgs e)
         {
             if (this.radioButtonLearnMode.Checked)
             {
@@ -1775,11 +1775,11 @@ namespace DigitalTelevisionTurnerControl
         }
 
         /// <summary>
-        /// CHボタン押下時処理
+        /// GDボタン押下時処理
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void buttonRCCH4_Click(object sender, EventArgs e)
+        private void buttonRCGD4_Click(object sender, EventArgs e)
         {
             if (this.radioButtonLearnMode.Checked)
             {
