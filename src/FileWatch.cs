@@ -24,57 +24,56 @@ namespace DigitalTelevisionTurnerControl
         /// </summary>
         private void ChangeCheck(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            int i;
-            int z = 0; string abc; string file;
-            string[] strArray = new String[2];
+            int chNo;
+            int folderIndex = 0; string fileName; string file;
+            string[] strArray;
             LogWrite logWrite = new LogWrite();
-            long befoerFileSize;
+            long beforeFileSize;
 
             // 引数をファイルパスと、チャンネル番号に分割
-            string temp = Convert.ToString( e.Argument );
             // Splitting on '/' assumes the file name itself holds no '/', otherwise strArray[1] is
             // only the first fragment.
-            strArray = temp.Split('/');
-            i = Convert.ToInt32(strArray[0]);
-            abc = strArray[1];
+            strArray = Convert.ToString(e.Argument).Split('/');
+            chNo = Convert.ToInt32(strArray[0]);
+            fileName = strArray[1];
 
             //監視フォルダ番号判別
-            if (abc.Contains(" ***" + "監視フォルダ" + "1***"))
+            if (fileName.Contains(" ***" + "監視フォルダ" + "1***"))
             {
-                // If no folder tag is found, z stays 0 and folder 1's settings are used.
-                z = 0;
-                abc = abc.Replace(" ***" + "監視フォルダ" + "1***", null);
+                // If no folder tag is found, folderIndex stays 0 and folder 1's settings are used.
+                folderIndex = 0;
+                fileName = fileName.Replace(" ***" + "監視フォルダ" + "1***", null);
             }
-            else if (abc.Contains(" ***" + "監視フォルダ" + "2***"))
+            else if (fileName.Contains(" ***" + "監視フォルダ" + "2***"))
             {
-                z = 1;
-                abc = abc.Replace(" ***" + "監視フォルダ" + "2***", null);
+                folderIndex = 1;
+                fileName = fileName.Replace(" ***" + "監視フォルダ" + "2***", null);
             }
-            else if (abc.Contains(" ***" + "監視フォルダ" + "3***"))
+            else if (fileName.Contains(" ***" + "監視フォルダ" + "3***"))
             {
-                z = 2;
-                abc = abc.Replace(" ***" + "監視フォルダ" + "3***", null);
+                folderIndex = 2;
+                fileName = fileName.Replace(" ***" + "監視フォルダ" + "3***", null);
             }
-            else if (abc.Contains(" ***" + "監視フォルダ" + "4***"))
+            else if (fileName.Contains(" ***" + "監視フォルダ" + "4***"))
             {
-                z = 3;
-                abc = abc.Replace(" ***" + "監視フォルダ" + "4***", null);
+                folderIndex = 3;
+                fileName = fileName.Replace(" ***" + "監視フォルダ" + "4***", null);
             }
 
             // フォルダパスとファイル名からファイルのフルパスを作る
-            if (ProgramSettings.ObservationFolderPATH[z].EndsWith(@"\"))
+            if (ProgramSettings.ObservationFolderPATH[folderIndex].EndsWith(@"\"))
             {
-                file = ProgramSettings.ObservationFolderPATH[z];
+                file = ProgramSettings.ObservationFolderPATH[folderIndex];
             }
             else
             {
-                file = ProgramSettings.ObservationFolderPATH[z] + @"\";
+                file = ProgramSettings.ObservationFolderPATH[folderIndex] + @"\";
             }
 
             // 新規フォルダ作成が無効の場合
-            if (!ProgramSettings.ObservationCreateNewFolder[z])
+            if (!ProgramSettings.ObservationCreateNewFolder[folderIndex])
             {
-                file = file + abc;
+                file = file + fileName;
                 logWrite.write("録画終了後、チューナーの電源を切るための監視処理を開始：" + file);
             }
 
@@ -83,7 +82,7 @@ namespace DigitalTelevisionTurnerControl
             {
                 // In new-folder mode the recording is expected as folder\name\name.ext, e.g.
                 // "Rec1" with type "ts" gives "...\Rec1\Rec1.ts".
-                file = file + abc + @"\" + abc + "." + ProgramSettings.ObservationFileType[z];
+                file = file + fileName + @"\" + fileName + "." + ProgramSettings.ObservationFileType[folderIndex];
                 logWrite.write("録画終了後、チューナーの電源を切るための監視処理を開始：" + file);
             }
 
@@ -100,7 +99,7 @@ namespace DigitalTelevisionTurnerControl
             FileInfo fi = new FileInfo(file);
             // The first size sample; each later sample is compared against the one taken one
             // interval earlier.
-            befoerFileSize = fi.Length;
+            beforeFileSize = fi.Length;
 
             // 録画が開始されるまで待機する
             if (ProgramSettings.FirstFileCheckDisableMode)
@@ -121,7 +120,7 @@ namespace DigitalTelevisionTurnerControl
                         logWrite.write("ファイルを見失いました。監視を終了します。");
                         return;
                     }
-                } while (befoerFileSize == fi.Length);
+                } while (beforeFileSize == fi.Length);
                 logWrite.write("録画が開始されました（ファイルの容量に変化ありました）：" + file);
             }
 
@@ -146,21 +145,21 @@ namespace DigitalTelevisionTurnerControl
                 }
 
                 // 容量が記録したものと同じならタスク終了
-                if (befoerFileSize == fi.Length)
+                if (beforeFileSize == fi.Length)
                 {
                     logWrite.write("録画が終了しました（ファイルの容量に一定時間変化がありませんでした）：" + file);
                     break;
                 }
 
                 // 今回記録した容量を保存する
-                befoerFileSize = fi.Length;
+                beforeFileSize = fi.Length;
             }
 
             logWrite.write("チューナーの電源を切ります");
-            logWrite.write("キューに\"RC" + Convert.ToString(i) + "[POWER] ***電源OFF***\"を追加");
-            // Queued as a command string; the tuner number i comes from the work item, not from
+            logWrite.write("キューに\"RC" + Convert.ToString(chNo) + "[POWER] ***電源OFF***\"を追加");
+            // Queued as a command string; the tuner number chNo comes from the work item, not from
             // the folder index.
-            RCSendQueueing.SendCommandQueue.Enqueue("RC" + Convert.ToString(i) + "[POWER] ***電源OFF***"); // 送信キューの最後尾にいれる
+            RCSendQueueing.SendCommandQueue.Enqueue("RC" + Convert.ToString(chNo) + "[POWER] ***電源OFF***"); // 送信キューの最後尾にいれる
         }
     }
 

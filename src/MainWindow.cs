@@ -215,7 +215,7 @@ namespace DigitalTelevisionTurnerControl
         private void StartObserve()
         {
             //ファイル監視クラス作成
-            FileWatch FileWatchObtivation = new FileWatch();
+            FileWatch FileWatchObservation = new FileWatch();
             LogWrite LogWrite = new LogWrite();
 
             string[] textAppendString = new string[4];
@@ -232,7 +232,7 @@ namespace DigitalTelevisionTurnerControl
                 && (ProgramSettings.ObservationFileType[0] != null))
             {
                 //監視成功
-                if (FileWatchObtivation.watch1())
+                if (FileWatchObservation.watch1())
                 {
                     // フォルダを指定しているか
                     if (ProgramSettings.ObservationCreateNewFolder[0] == true)
@@ -280,7 +280,7 @@ namespace DigitalTelevisionTurnerControl
                  && (ProgramSettings.ObservationFileType[1] != null))
             {
                 //監視成功
-                if (FileWatchObtivation.watch2())
+                if (FileWatchObservation.watch2())
                 {
                     // フォルダを指定しているか
                     if (ProgramSettings.ObservationCreateNewFolder[1] == true)
@@ -326,7 +326,7 @@ namespace DigitalTelevisionTurnerControl
                 && (ProgramSettings.ObservationFileType[2] != null))
             {
                 //監視成功
-                if (FileWatchObtivation.watch3())
+                if (FileWatchObservation.watch3())
                 {
                     // フォルダを指定しているか
                     if (ProgramSettings.ObservationCreateNewFolder[2] == true)
@@ -372,7 +372,7 @@ namespace DigitalTelevisionTurnerControl
                  && (ProgramSettings.ObservationFileType[3] != null))
             {
                 //監視成功
-                if (FileWatchObtivation.watch4())
+                if (FileWatchObservation.watch4())
                 {
                     // フォルダを指定しているか
                     if (ProgramSettings.ObservationCreateNewFolder[3] == true)
@@ -721,11 +721,11 @@ namespace DigitalTelevisionTurnerControl
                 ProgramSettings.ObservationFolderPATH[0] = FolderBrowserDialogBox.SelectedPath;
 
                 //設定を保存するためのクラスの宣言
-                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
                 //設定を書き込む
                 //書き込めなかったとき
-                if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+                if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
                 {
                     MessageBox.Show("設定を保存できません");
                 }
@@ -769,11 +769,11 @@ namespace DigitalTelevisionTurnerControl
                 ProgramSettings.ObservationFolderPATH[1] = FolderBrowserDialogBox.SelectedPath;
 
                 //設定を保存するためのクラスの宣言
-                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
                 //設定を書き込む
                 //書き込めなかったとき
-                if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+                if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
                 {
                     MessageBox.Show("設定を保存できません");
                 }
@@ -817,11 +817,11 @@ namespace DigitalTelevisionTurnerControl
                 ProgramSettings.ObservationFolderPATH[2] = FolderBrowserDialogBox.SelectedPath;
 
                 //設定を保存するためのクラスの宣言
-                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
                 //設定を書き込む
                 //書き込めなかった
-                if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+                if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
                 {
                     MessageBox.Show("設定を保存できません");
                 }
@@ -865,11 +865,11 @@ namespace DigitalTelevisionTurnerControl
                 ProgramSettings.ObservationFolderPATH[3] = FolderBrowserDialogBox.SelectedPath;
 
                 //設定を保存するためのクラスの宣言
-                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+                Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
                 //設定を書き込む
                 //書き込めなかったとき
-                if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+                if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
                 {
                     MessageBox.Show("設定を保存できません");
                 }
@@ -904,11 +904,11 @@ namespace DigitalTelevisionTurnerControl
             ObservationFolderSort();
 
             //設定を保存するためのクラスの宣言
-            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
             //設定を書き込む
             //書き込めなかったとき
-            if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+            if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
             {
                 MessageBox.Show("設定を保存できません");
             }
@@ -940,11 +940,11 @@ namespace DigitalTelevisionTurnerControl
             ObservationFolderSort();
 
             //設定を保存するためのクラスの宣言
-            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
             //設定を書き込む
             //書き込めなかったとき
-            if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+            if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
             {
                 MessageBox.Show("設定を保存できません");
             }
@@ -976,11 +976,11 @@ namespace DigitalTelevisionTurnerControl
             ObservationFolderSort();
 
             //設定を保存するためのクラスの宣言
-            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFlod = new Setting_LOAD_SAVE();
+            Setting_LOAD_SAVE Setting_LOAD_SAVE_OBSFolder = new Setting_LOAD_SAVE();
 
             //設定を書き込む
             //書き込めなかったとき
-            if (Setting_LOAD_SAVE_OBSFlod.ProgramSettingsSAVE() == false)
+            if (Setting_LOAD_SAVE_OBSFolder.ProgramSettingsSAVE() == false)
             {
                 MessageBox.Show("設定を保存できません");
             }

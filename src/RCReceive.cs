@@ -19,8 +19,8 @@ namespace DigitalTelevisionTurnerControl
         }
         System.Threading.Thread IrReceive_Thread;
 
-        volatile bool IrReceiveComplate;
-        volatile bool IrReceiveFaile;
+        volatile bool IrReceiveComplete;
+        volatile bool IrReceiveFailed;
 
        volatile bool RCReceiveFormClose;
         /// <summary>
@@ -30,15 +30,15 @@ namespace DigitalTelevisionTurnerControl
         /// </summary>
         private void backgroundWorkerRCReceive_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            IrReceiveComplate = false;
-            IrReceiveFaile = false;
+            IrReceiveComplete = false;
+            IrReceiveFailed = false;
 
             IrReceive_Thread = new System.Threading.Thread(new System.Threading.ThreadStart(this.IrReceive));
             IrReceive_Thread.Start();
            
             do
             {
-                if (IrReceiveComplate == true)
+                if (IrReceiveComplete == true)
                 {
                     // Thread.Abort stops IrReceive, which may be blocked in a device read. This
                     // lets the dialog close without waiting for a signal.
@@ -53,7 +53,7 @@ namespace DigitalTelevisionTurnerControl
                 }
 
             }
-            while (IrReceiveFaile == false);
+            while (IrReceiveFailed == false);
 
             IrReceive_Thread.Abort();
 
@@ -67,7 +67,7 @@ namespace DigitalTelevisionTurnerControl
         private void backgroundWorkerRCReceive_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
            RC RCDevice = new RC();
-           if ((RCReceiveFormClose == true) && (IrReceiveFaile == false))
+           if ((RCReceiveFormClose == true) && (IrReceiveFailed == false))
            {
                byte[] read = new byte[256];
                for (int i = 0; i < 3; i++)
@@ -109,14 +109,14 @@ namespace DigitalTelevisionTurnerControl
             // signal.
             for (int i = 0; i < 256; i++)
             {
-                RC_cache.buffer[i] = Convert.ToByte((string)null);
+                RC_cache.buffer[i] = 0;
 
             }
 
             if (RCDevice.RCOpen() == false)
             {
                 MessageBox.Show("デバイスが見つかりません");
-                IrReceiveFaile = true;
+                IrReceiveFailed = true;
                 return;
             }
 
@@ -126,26 +126,26 @@ namespace DigitalTelevisionTurnerControl
             if (RCDevice.ReadDevice(read, 1, 100) == false)
             {
                 MessageBox.Show("デバイスから応答がありませんでした");
-                IrReceiveFaile = true;
+                IrReceiveFailed = true;
                 return;
             }
             if (read[0] != 'Y')
             {
                 MessageBox.Show("受信を開始できませんでした");
-                IrReceiveFaile = true;
+                IrReceiveFailed = true;
                 return;
             }
             RCDevice.ReadDevice(read, 242);
             if ((read[0] != 'S') || (read[241] != 'E'))
             {
                 MessageBox.Show("受信データが異常です");
-                IrReceiveFaile = true;
+                IrReceiveFailed = true;
                 return;
             }
             RC_cache.buffer = read;
 
             MessageBox.Show("受信成功");
-            IrReceiveComplate = true;
+            IrReceiveComplete = true;
         }
 
         private void buttonRCLearnClose_Click(object sender, EventArgs e)

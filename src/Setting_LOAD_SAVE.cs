@@ -25,7 +25,7 @@ namespace DigitalTelevisionTurnerControl
 
             ProgramSettings_Format_Version1006 pData = new ProgramSettings_Format_Version1006();
 
-            XmlSerializer test = new XmlSerializer(typeof(ProgramSettings_Format_Version1006));
+            XmlSerializer serializer = new XmlSerializer(typeof(ProgramSettings_Format_Version1006));
 
             FileStream fs_Load;
             try
@@ -38,7 +38,7 @@ namespace DigitalTelevisionTurnerControl
                     // XmlSerializer reports a document that does not match the type as
                     // InvalidOperationException. This is the signal that the file is in an older
                     // format.
-                    pData = (ProgramSettings_Format_Version1006)test.Deserialize(fs_Load);
+                    pData = (ProgramSettings_Format_Version1006)serializer.Deserialize(fs_Load);
 
                 }
                 catch (System.InvalidOperationException)
@@ -104,7 +104,7 @@ namespace DigitalTelevisionTurnerControl
 
             Keywords_Format kData = new Keywords_Format();
 
-            XmlSerializer test = new XmlSerializer(typeof(Keywords_Format));
+            XmlSerializer serializer = new XmlSerializer(typeof(Keywords_Format));
 
             FileStream fs_Load;
             try
@@ -113,7 +113,7 @@ namespace DigitalTelevisionTurnerControl
 
                 try
                 {
-                    kData = (Keywords_Format)test.Deserialize(fs_Load);
+                    kData = (Keywords_Format)serializer.Deserialize(fs_Load);
 
                 }
                 catch (System.InvalidOperationException)
@@ -163,7 +163,7 @@ namespace DigitalTelevisionTurnerControl
         {
 
             RCKey_Format RCData = new RCKey_Format();
-            XmlSerializer testRC1 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC1 = new XmlSerializer(typeof(RCKey_Format));
 
             FileStream RCKeyLoad1;
 
@@ -175,7 +175,7 @@ namespace DigitalTelevisionTurnerControl
 
                 try
                 {
-                    RCData = (RCKey_Format)testRC1.Deserialize(RCKeyLoad1);
+                    RCData = (RCKey_Format)serializerRC1.Deserialize(RCKeyLoad1);
 
                 }
                 catch (System.InvalidOperationException)
@@ -217,7 +217,7 @@ namespace DigitalTelevisionTurnerControl
             RCKeys.RC_GDBSCS_Send_Offset[0] = RCData.RC_GDBSCS_Send_Offset;
 
             RCKey_Format RCData2 = new RCKey_Format();
-            XmlSerializer testRC2 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC2 = new XmlSerializer(typeof(RCKey_Format));
 
             FileStream RCKeyLoad2;
 
@@ -227,7 +227,7 @@ namespace DigitalTelevisionTurnerControl
 
                 try
                 {
-                    RCData2 = (RCKey_Format)testRC2.Deserialize(RCKeyLoad2);
+                    RCData2 = (RCKey_Format)serializerRC2.Deserialize(RCKeyLoad2);
 
                 }
                 catch (System.InvalidOperationException)
@@ -266,7 +266,7 @@ namespace DigitalTelevisionTurnerControl
             RCKeys.RC_GDBSCS_Send_Offset[1] = RCData2.RC_GDBSCS_Send_Offset;
 
             RCKey_Format RCData3 = new RCKey_Format();
-            XmlSerializer testRC3 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC3 = new XmlSerializer(typeof(RCKey_Format));
 
             FileStream RCKeyLoad3;
 
@@ -276,7 +276,7 @@ namespace DigitalTelevisionTurnerControl
 
                 try
                 {
-                    RCData3 = (RCKey_Format)testRC3.Deserialize(RCKeyLoad3);
+                    RCData3 = (RCKey_Format)serializerRC3.Deserialize(RCKeyLoad3);
 
                 }
                 catch (System.InvalidOperationException)
@@ -315,7 +315,7 @@ namespace DigitalTelevisionTurnerControl
             RCKeys.RC_GDBSCS_Send_Offset[2] = RCData3.RC_GDBSCS_Send_Offset;
 
             RCKey_Format RCData4 = new RCKey_Format();
-            XmlSerializer testRC4 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC4 = new XmlSerializer(typeof(RCKey_Format));
 
             FileStream RCKeyLoad4;
 
@@ -325,7 +325,7 @@ namespace DigitalTelevisionTurnerControl
 
                 try
                 {
-                    RCData4 = (RCKey_Format)testRC4.Deserialize(RCKeyLoad4);
+                    RCData4 = (RCKey_Format)serializerRC4.Deserialize(RCKeyLoad4);
 
                 }
                 catch (System.InvalidOperationException)
@@ -410,13 +410,13 @@ namespace DigitalTelevisionTurnerControl
 
             pData.FirstFileCheckDisableMode = ProgramSettings.FirstFileCheckDisableMode;
 
-            XmlSerializer test = new XmlSerializer(typeof(ProgramSettings_Format_Version1006));
+            XmlSerializer serializer = new XmlSerializer(typeof(ProgramSettings_Format_Version1006));
 
             try
             {
                 using (FileStream fs_Save = new FileStream(Application.StartupPath + "\\監視設定.xml", FileMode.Create))
                 {
-                    test.Serialize(fs_Save, pData);
+                    serializer.Serialize(fs_Save, pData);
                 }
             }
             catch (Exception)
@@ -446,13 +446,13 @@ namespace DigitalTelevisionTurnerControl
                 kData.Command[i] = Keywords.Command[i];
                 kData.FromKeywordSendPort[i] = Keywords.FromKeywordSendPort[i];
             }
-            XmlSerializer test = new XmlSerializer(typeof(Keywords_Format));
+            XmlSerializer serializer = new XmlSerializer(typeof(Keywords_Format));
 
             try
             {
                 using (FileStream fs_Save = new FileStream(Application.StartupPath + "\\キーワード設定.xml", FileMode.Create))
                 {
-                    test.Serialize(fs_Save, kData);
+                    serializer.Serialize(fs_Save, kData);
                 }
             }
             catch (Exception)
@@ -496,13 +496,13 @@ namespace DigitalTelevisionTurnerControl
             RCData.RC_POWER_Send_Offset = RCKeys.RC_POWER_Send_Offset[0];
             RCData.RC_GDBSCS_Send_Offset = RCKeys.RC_GDBSCS_Send_Offset[0];
 
-            XmlSerializer RCSetting1 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC1 = new XmlSerializer(typeof(RCKey_Format));
 
             try
             {
                 using (FileStream fs_RCSave1 = new FileStream(Application.StartupPath + "\\RC1(A-黄).xml", FileMode.Create))
                 {
-                    RCSetting1.Serialize(fs_RCSave1, RCData);
+                    serializerRC1.Serialize(fs_RCSave1, RCData);
                 }
             }
             catch (Exception)
@@ -535,13 +535,13 @@ namespace DigitalTelevisionTurnerControl
             RCData2.RC_POWER_Send_Offset = RCKeys.RC_POWER_Send_Offset[1];
             RCData2.RC_GDBSCS_Send_Offset = RCKeys.RC_GDBSCS_Send_Offset[1];
 
-            XmlSerializer RCSetting2 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC2 = new XmlSerializer(typeof(RCKey_Format));
 
             try
             {
                 using (FileStream fs_RCSave2 = new FileStream(Application.StartupPath + "\\RC2(A-黒).xml", FileMode.Create))
                 {
-                    RCSetting2.Serialize(fs_RCSave2, RCData2);
+                    serializerRC2.Serialize(fs_RCSave2, RCData2);
                 }
             }
             catch (Exception)
@@ -574,13 +574,13 @@ namespace DigitalTelevisionTurnerControl
             RCData3.RC_POWER_Send_Offset = RCKeys.RC_POWER_Send_Offset[2];
             RCData3.RC_GDBSCS_Send_Offset = RCKeys.RC_GDBSCS_Send_Offset[2];
 
-            XmlSerializer RCSetting3 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC3 = new XmlSerializer(typeof(RCKey_Format));
 
             try
             {
                 using (FileStream fs_RCSave3 = new FileStream(Application.StartupPath + "\\RC3(B-黄).xml", FileMode.Create))
                 {
-                    RCSetting3.Serialize(fs_RCSave3, RCData3);
+                    serializerRC3.Serialize(fs_RCSave3, RCData3);
                 }
             }
             catch (Exception)
@@ -613,13 +613,13 @@ namespace DigitalTelevisionTurnerControl
             RCData4.RC_POWER_Send_Offset = RCKeys.RC_POWER_Send_Offset[3];
             RCData4.RC_GDBSCS_Send_Offset = RCKeys.RC_GDBSCS_Send_Offset[3];
 
-            XmlSerializer RCSetting4 = new XmlSerializer(typeof(RCKey_Format));
+            XmlSerializer serializerRC4 = new XmlSerializer(typeof(RCKey_Format));
 
             try
             {
                 using (FileStream fs_RCSave4 = new FileStream(Application.StartupPath + "\\RC4(B-黒).xml", FileMode.Create))
                 {
-                    RCSetting4.Serialize(fs_RCSave4, RCData4);
+                    serializerRC4.Serialize(fs_RCSave4, RCData4);
                 }
             }
             catch (Exception)
@@ -702,7 +702,7 @@ namespace DigitalTelevisionTurnerControl
 
             ProgramSettings_Format pData = new ProgramSettings_Format();
 
-            XmlSerializer test = new XmlSerializer(typeof(ProgramSettings_Format));
+            XmlSerializer serializer = new XmlSerializer(typeof(ProgramSettings_Format));
 
             FileStream fs_Load;
             try
@@ -710,7 +710,7 @@ namespace DigitalTelevisionTurnerControl
                 fs_Load = new FileStream(Application.StartupPath + "\\監視設定.xml", FileMode.Open);
                 try
                 {
-                    pData = (ProgramSettings_Format)test.Deserialize(fs_Load);
+                    pData = (ProgramSettings_Format)serializer.Deserialize(fs_Load);
 
                 }
                 catch (System.InvalidOperationException)
