@@ -1,7 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Runtime.InteropServices;
-using System.Media;
 
 namespace DigitalTelevisionTurnerControl
 {
@@ -200,8 +197,7 @@ namespace DigitalTelevisionTurnerControl
             if (command.Length > 0)//コマンド文字列があれば
             {
 
-                string command_string = command.Substring(0, command.Length);
-                ComSplit = command_string.Split('_');                             //"_"ごとにコマンド文字列を分割
+                ComSplit = command.Split('_');                             //"_"ごとにコマンド文字列を分割
 
                 int i;
                 for (i = 0; i < ComSplit.Length; i++)

@@ -593,7 +593,6 @@ namespace DigitalTelevisionTurnerControl
             //TAB24
             this.comboBoxPort25.Enabled = true;
             this.comboBoxPort26.Enabled = true;
-            this.comboBoxPort26.Enabled = true;
             this.comboBoxPort27.Enabled = true;
             this.comboBoxPort28.Enabled = true;
             this.comboBoxPort29.Enabled = true;

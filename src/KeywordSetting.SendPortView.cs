@@ -35,7 +35,6 @@ namespace DigitalTelevisionTurnerControl {
             this.comboBoxPort24.Enabled = false;
             this.comboBoxPort25.Enabled = false;
             this.comboBoxPort26.Enabled = false;
-            this.comboBoxPort26.Enabled = false;
             this.comboBoxPort27.Enabled = false;
             this.comboBoxPort28.Enabled = false;
             this.comboBoxPort29.Enabled = false;

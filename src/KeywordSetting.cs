@@ -1,6 +1,4 @@
-using System.ComponentModel;
 using System.Windows.Forms;
-using System.Drawing.Text;
 
 
 namespace DigitalTelevisionTurnerControl
@@ -368,7 +366,7 @@ namespace DigitalTelevisionTurnerControl
         /// off. Keep it apart from checkBoxEnableKeywordMode: the check box follows the user's
         /// edits, while this field keeps the state the window opened with.
         /// </summary>
-        bool EnableKeywordModeBackup = false;     //" Eキーワードモードの初期状態が保存される "
+        bool EnableKeywordModeBackup = false;     //キーワードモードの初期状態が保存される
         #endregion
 
         #region 破棄

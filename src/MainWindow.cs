@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 
@@ -146,7 +145,6 @@ namespace DigitalTelevisionTurnerControl
             //RCKeys構造体の初期化
             for (int i = 0; i < 4; i++)
             {
-                RCKeys.Name[i] = null;
                 RCKeys.Name[i] = null;
                 RCKeys.GD[i] = null;
                 RCKeys.BS[i] = null;

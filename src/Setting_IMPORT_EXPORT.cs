@@ -1,6 +1,4 @@
-using Microsoft.Win32;
 using System;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Xml;
 

@@ -1,5 +1,4 @@
 using System;
-using DigitalTelevisionTurnerControl;
 using System.IO;
 using System.Xml.Serialization;
 using System.Windows.Forms;
