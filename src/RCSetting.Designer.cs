@@ -75,7 +75,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCExport2 = new System.Windows.Forms.Button();
             this.buttonRCImport2 = new System.Windows.Forms.Button();
             this.buttonRCPower2 = new System.Windows.Forms.Button();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelRCName2 = new System.Windows.Forms.Label();
             this.textBoxRCName2 = new System.Windows.Forms.TextBox();
             this.buttonRCBT12_2 = new System.Windows.Forms.Button();
             this.buttonRCBT11_2 = new System.Windows.Forms.Button();
@@ -107,7 +107,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCExport3 = new System.Windows.Forms.Button();
             this.buttonRCImport3 = new System.Windows.Forms.Button();
             this.buttonRCPower3 = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
+            this.labelRCName3 = new System.Windows.Forms.Label();
             this.textBoxRCName3 = new System.Windows.Forms.TextBox();
             this.buttonRCBT12_3 = new System.Windows.Forms.Button();
             this.buttonRCBT11_3 = new System.Windows.Forms.Button();
@@ -139,7 +139,7 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCExport4 = new System.Windows.Forms.Button();
             this.buttonRCImport4 = new System.Windows.Forms.Button();
             this.buttonRCPower4 = new System.Windows.Forms.Button();
-            this.label4 = new System.Windows.Forms.Label();
+            this.labelRCName4 = new System.Windows.Forms.Label();
             this.textBoxRCName4 = new System.Windows.Forms.TextBox();
             this.buttonRCBT12_4 = new System.Windows.Forms.Button();
             this.buttonRCBT11_4 = new System.Windows.Forms.Button();
@@ -529,7 +529,7 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage2.Controls.Add(this.buttonRCExport2);
             this.tabPage2.Controls.Add(this.buttonRCImport2);
             this.tabPage2.Controls.Add(this.buttonRCPower2);
-            this.tabPage2.Controls.Add(this.label2);
+            this.tabPage2.Controls.Add(this.labelRCName2);
             this.tabPage2.Controls.Add(this.textBoxRCName2);
             this.tabPage2.Controls.Add(this.buttonRCBT12_2);
             this.tabPage2.Controls.Add(this.buttonRCBT11_2);
@@ -670,14 +670,14 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCPower2.UseVisualStyleBackColor = true;
             this.buttonRCPower2.Click += new System.EventHandler(this.buttonRCPower2_Click);
             // 
-            // label2
+            // labelRCName2
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(4, 10);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(62, 12);
-            this.label2.TabIndex = 38;
-            this.label2.Text = "リモコン名称";
+            this.labelRCName2.AutoSize = true;
+            this.labelRCName2.Location = new System.Drawing.Point(4, 10);
+            this.labelRCName2.Name = "labelRCName2";
+            this.labelRCName2.Size = new System.Drawing.Size(62, 12);
+            this.labelRCName2.TabIndex = 38;
+            this.labelRCName2.Text = "リモコン名称";
             // 
             // textBoxRCName2
             // 
@@ -861,7 +861,7 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage3.Controls.Add(this.buttonRCExport3);
             this.tabPage3.Controls.Add(this.buttonRCImport3);
             this.tabPage3.Controls.Add(this.buttonRCPower3);
-            this.tabPage3.Controls.Add(this.label3);
+            this.tabPage3.Controls.Add(this.labelRCName3);
             this.tabPage3.Controls.Add(this.textBoxRCName3);
             this.tabPage3.Controls.Add(this.buttonRCBT12_3);
             this.tabPage3.Controls.Add(this.buttonRCBT11_3);
@@ -1002,14 +1002,14 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCPower3.UseVisualStyleBackColor = true;
             this.buttonRCPower3.Click += new System.EventHandler(this.buttonRCPower3_Click);
             // 
-            // label3
+            // labelRCName3
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(4, 10);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(62, 12);
-            this.label3.TabIndex = 57;
-            this.label3.Text = "リモコン名称";
+            this.labelRCName3.AutoSize = true;
+            this.labelRCName3.Location = new System.Drawing.Point(4, 10);
+            this.labelRCName3.Name = "labelRCName3";
+            this.labelRCName3.Size = new System.Drawing.Size(62, 12);
+            this.labelRCName3.TabIndex = 57;
+            this.labelRCName3.Text = "リモコン名称";
             // 
             // textBoxRCName3
             // 
@@ -1193,7 +1193,7 @@ namespace DigitalTelevisionTurnerControl
             this.tabPage4.Controls.Add(this.buttonRCExport4);
             this.tabPage4.Controls.Add(this.buttonRCImport4);
             this.tabPage4.Controls.Add(this.buttonRCPower4);
-            this.tabPage4.Controls.Add(this.label4);
+            this.tabPage4.Controls.Add(this.labelRCName4);
             this.tabPage4.Controls.Add(this.textBoxRCName4);
             this.tabPage4.Controls.Add(this.buttonRCBT12_4);
             this.tabPage4.Controls.Add(this.buttonRCBT11_4);
@@ -1334,14 +1334,14 @@ namespace DigitalTelevisionTurnerControl
             this.buttonRCPower4.UseVisualStyleBackColor = true;
             this.buttonRCPower4.Click += new System.EventHandler(this.buttonRCPower4_Click);
             // 
-            // label4
+            // labelRCName4
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(4, 10);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(62, 12);
-            this.label4.TabIndex = 76;
-            this.label4.Text = "リモコン名称";
+            this.labelRCName4.AutoSize = true;
+            this.labelRCName4.Location = new System.Drawing.Point(4, 10);
+            this.labelRCName4.Name = "labelRCName4";
+            this.labelRCName4.Size = new System.Drawing.Size(62, 12);
+            this.labelRCName4.TabIndex = 76;
+            this.labelRCName4.Text = "リモコン名称";
             // 
             // textBoxRCName4
             // 
@@ -1618,7 +1618,7 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.Button buttonRCPower1;
         private System.Windows.Forms.Button buttonRCSettingSAVE;
         private System.Windows.Forms.Button buttonRCPower2;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelRCName2;
         private System.Windows.Forms.TextBox textBoxRCName2;
         private System.Windows.Forms.Button buttonRCBT12_2;
         private System.Windows.Forms.Button buttonRCBT11_2;
@@ -1639,7 +1639,7 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.RadioButton radioButtonLearnMode;
         private System.Windows.Forms.RadioButton radioButtonTestMode;
         private System.Windows.Forms.Button buttonRCPower3;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelRCName3;
         private System.Windows.Forms.TextBox textBoxRCName3;
         private System.Windows.Forms.Button buttonRCBT12_3;
         private System.Windows.Forms.Button buttonRCBT11_3;
@@ -1658,7 +1658,7 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.Button buttonRCBS3;
         private System.Windows.Forms.Button buttonRCGD3;
         private System.Windows.Forms.Button buttonRCPower4;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label labelRCName4;
         private System.Windows.Forms.TextBox textBoxRCName4;
         private System.Windows.Forms.Button buttonRCBT12_4;
         private System.Windows.Forms.Button buttonRCBT11_4;
