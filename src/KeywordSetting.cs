@@ -65,7 +65,7 @@ namespace DigitalTelevisionTurnerControl
         private System.Windows.Forms.Label labelNo03;
         /// <summary>
         /// The tab headings use a one-digit tab number (labelTab1Keyword). The send-port headings
-        /// use two digits (labelTab01SendPort). Match each pattern exactly when searching.
+        /// use two digits (labelTab01SendPort).
         /// </summary>
         private System.Windows.Forms.Label labelTab1Command;
         private System.Windows.Forms.Label labelNo02;
